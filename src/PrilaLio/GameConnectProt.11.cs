@@ -1,4 +1,5 @@
 using UnityEngine;
+using PELDERIXGlobal = PrilaLio;
 
 namespace PrilaLio
 {

@@ -1,7 +1,5 @@
 using UnityEngine;
 using GameConnect;
-using UtilityDebug;
-using SoxManage;
 
 namespace PrilaLio
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using PrilaLio;
-using PelderixDialogManager;
 
 /// <summary>
 /// Gameconect 프로토콜 정의
