@@ -8,7 +8,7 @@ namespace UnityEngine
 {
 	public class AndroidJavaObject
 	{
-		protected const BindingFlags m_members = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+		protected const BindingFlags ALL_MEMBERS = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
 		protected Type m_type;
 
@@ -60,7 +60,7 @@ namespace UnityEngine
 
 		private object Invoke(string methodName, object[] args)
 		{
-			MethodInfo method = m_type.GetMethods(m_members).FirstOrDefault(m => m.Name == methodName && Fits(m, args));
+			MethodInfo method = m_type.GetMethods(ALL_MEMBERS).FirstOrDefault(m => m.Name == methodName && Fits(m, args));
 			if (method == null)
 			{
 				throw new Exception("java.lang.NoSuchMethodError: " + m_type.Name + "." + methodName);
@@ -94,7 +94,7 @@ namespace UnityEngine
 
 		public T GetStatic<T>(string fieldName)
 		{
-			FieldInfo field = m_type.GetField(fieldName, m_members);
+			FieldInfo field = m_type.GetField(fieldName, ALL_MEMBERS);
 			if (field == null)
 			{
 				throw new Exception("java.lang.NoSuchFieldError: " + m_type.Name + "." + fieldName);
