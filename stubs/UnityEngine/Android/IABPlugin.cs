@@ -100,12 +100,9 @@ namespace UnityEngine.Android
 				if (index >= 0)
 				{
 					m_owned.RemoveAt(index);
+					m_purchase = purchaseJson;
+					m_signature = signature;
 				}
-			}
-			if (index >= 0)
-			{
-				m_purchase = purchaseJson;
-				m_signature = signature;
 			}
 			Answer(index >= 0 ? RESULT_OK : RESULT_ITEM_NOT_OWNED);
 		}
