@@ -8,7 +8,7 @@ public class CriAtomAcfInfoTests
 		Assert.True(CriAtomAcfInfo.GetCueInfo(true));
 		CriAtomAcfInfo.AcfInfo first = CriAtomAcfInfo.acfInfo;
 
-		Assert.Equal("SDGundamChronicle.acf", first.acfPath);
+		Assert.Equal("ACF", first.name);
 		Assert.Equal(18, first.acbInfoList.Count);
 		for (int i = 0; i < first.acbInfoList.Count; i++)
 		{
