@@ -118,6 +118,8 @@ public class ProtocolTests
 		AssertUserPublic(r.user_public_array[0], 77, "ace");
 		AssertUserPublic(r.user_public_array[1], 78, "wing");
 		Assert.Equal(new byte[] { 1, 0 }, r.friend_status);
+		// ms_hp_potion_multi's item records have a record id of their own
+		Assert.NotEqual(GAMECONNECT_CMDID.GAMECONNECT_S_MISSION_UNIT_DATA_STRUCT, new s_use_item_data().cmd_id);
 	}
 
 	[Fact]

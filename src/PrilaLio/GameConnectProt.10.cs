@@ -195,7 +195,7 @@ namespace PrilaLio
 		}
 		public class s_use_item_data : GameConnect.PelderixProtocolBase
 		{
-			public s_use_item_data() : base(GAMECONNECT_CMDID.GAMECONNECT_S_MISSION_UNIT_DATA_STRUCT)
+			public s_use_item_data() : base(GAMECONNECT_CMDID.GAMECONNECT_S_USE_ITEM_DATA_STRUCT)
 			{
 			}
 			/// <summary>

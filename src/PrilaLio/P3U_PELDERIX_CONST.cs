@@ -351,12 +351,7 @@ namespace PrilaLio
 		GAMECONNECT_S_MISSION_UNIT_DATA_STRUCT = 0xD201,
 		GAMECONNECT_S_BOSS_PARAM_STRUCT = 0xD210,
 		GAMECONNECT_S_EX_REWARD_DATA_STRUCT = 0xD211,
-		/// <summary>
-		/// This member has 0xD201, the same value as the mission unit record above. A C# enum
-		/// allows this, so converting 0xD201 back to the enum or calling ToString can give either
-		/// name, and a switch on the enum cannot list both names as separate cases.
-		/// </summary>
-		GAMECONNECT_S_USE_ITEM_DATA_STRUCT = 0xD201,
+		GAMECONNECT_S_USE_ITEM_DATA_STRUCT = 0xD212,
 		
 		/// <summary>
 		/// 0xD3xx records go with badge, banner, present, result and bulk sale replies.
