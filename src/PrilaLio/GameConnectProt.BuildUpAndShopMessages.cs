@@ -46,7 +46,7 @@ namespace PrilaLio
 		/**
 		 *
 		 * @fn	public build_up_ms_Q
-		 * @brief	The endpoint and codecs of the request whose fields stand in GameConnectCnsProt.gen.cs.
+		 * @brief	The endpoint and codecs of the request whose fields stand in GameConnectProt.MasterAndFriendMessages.cs.
 		 */
 		public partial class build_up_ms_Q : GameConnect.PelderixProtocolBase
 		{
