@@ -1,5 +1,4 @@
 using UnityEngine;
-using PELDERIXGlobal = PrilaLio;
 
 namespace PrilaLio
 {
@@ -18,7 +17,7 @@ public partial class GameConnectProt : MonoBehaviour
 		/// never left with a null array; any other size has to come from a later call to
 		/// make_info_data.
 		/// </summary>
-		public load_user_info_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_USER_INFO_RESPONSE){ make_info_data ( 1 ); }
+		public load_user_info_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_USER_INFO_RESPONSE){ make_info_data ( 1 ); }
 	/// <summary>
 	/// This replaces info_data with a new array and fills every slot with a fresh instance, so any
 	/// earlier contents are dropped. A count of zero leaves an empty array, and a negative count
@@ -41,7 +40,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_all_ms_list_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_MS_LIST_REQUEST){}
+		public load_all_ms_list_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_MS_LIST_REQUEST){}
 		/// <summary>
 		/// connect_getURL gives the endpoint name for this command. Each class returns a fixed
 		/// string, and that string, together with the command id passed to the base constructor,
@@ -77,7 +76,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_ms_save_data[] ms_array;
 
-		public load_all_ms_list_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_MS_LIST_RESPONSE){}
+		public load_all_ms_list_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_MS_LIST_RESPONSE){}
 	/// <summary>
 	/// Each make_*_array helper builds a new array of the given length and puts a separate fresh
 	/// instance in every slot. Calling it a second time throws away the entries built before. The
@@ -101,7 +100,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_all_pilot_list_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_PILOT_LIST_REQUEST){}
+		public load_all_pilot_list_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_PILOT_LIST_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "load_all_pilot_list";
@@ -123,7 +122,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_pilot_save_data[] pilot_array;
 
-		public load_all_pilot_list_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_PILOT_LIST_RESPONSE){}
+		public load_all_pilot_list_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_PILOT_LIST_RESPONSE){}
 	public void make_pilot_array ( int count )
 	{
 		pilot_array = new GameConnectProt.s_pilot_save_data[ count ];
@@ -141,7 +140,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_all_ship_list_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_SHIP_LIST_REQUEST){}
+		public load_all_ship_list_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_SHIP_LIST_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "load_all_ship_list";
@@ -163,7 +162,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_ship_save_data[] ship_array;
 
-		public load_all_ship_list_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_SHIP_LIST_RESPONSE){}
+		public load_all_ship_list_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_SHIP_LIST_RESPONSE){}
 	public void make_ship_array ( int count )
 	{
 		ship_array = new GameConnectProt.s_ship_save_data[ count ];
@@ -181,7 +180,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_all_part_list_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_PART_LIST_REQUEST){}
+		public load_all_part_list_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_PART_LIST_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "load_all_part_list";
@@ -203,7 +202,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_part_save_data[] part_array;
 
-		public load_all_part_list_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_PART_LIST_RESPONSE){}
+		public load_all_part_list_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_PART_LIST_RESPONSE){}
 	public void make_part_array ( int count )
 	{
 		part_array = new GameConnectProt.s_part_save_data[ count ];
@@ -221,7 +220,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_all_item_list_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_ITEM_LIST_REQUEST){}
+		public load_all_item_list_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_ITEM_LIST_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "load_all_item_list";
@@ -243,7 +242,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_item_save_data[] item_array;
 
-		public load_all_item_list_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_ITEM_LIST_RESPONSE){}
+		public load_all_item_list_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_ITEM_LIST_RESPONSE){}
 	public void make_item_array ( int count )
 	{
 		item_array = new GameConnectProt.s_item_save_data[ count ];
@@ -261,7 +260,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_team_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_TEAM_REQUEST){}
+		public load_team_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_TEAM_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "load_team";
@@ -283,7 +282,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_team_save_data[] team_array;
 
-		public load_team_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_TEAM_RESPONSE){}
+		public load_team_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_TEAM_RESPONSE){}
 	public void make_team_array ( int count )
 	{
 		team_array = new GameConnectProt.s_team_save_data[ count ];
@@ -301,7 +300,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_all_blueprint_list_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_BLUEPRINT_LIST_REQUEST){}
+		public load_all_blueprint_list_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_BLUEPRINT_LIST_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "load_all_blueprint_list";
@@ -323,7 +322,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_blueprint_save_data[] blueprint_array;
 
-		public load_all_blueprint_list_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_BLUEPRINT_LIST_RESPONSE){}
+		public load_all_blueprint_list_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_BLUEPRINT_LIST_RESPONSE){}
 	public void make_blueprint_array ( int count )
 	{
 		blueprint_array = new GameConnectProt.s_blueprint_save_data[ count ];
@@ -341,7 +340,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_all_mission_state_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_MISSION_STATE_REQUEST){}
+		public load_all_mission_state_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_MISSION_STATE_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "load_all_mission_state";
@@ -364,7 +363,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public GameConnectProt.s_mission_save_data[] mission_save_array;
 		public string next_get_date;
 
-		public load_all_mission_state_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_MISSION_STATE_RESPONSE){}
+		public load_all_mission_state_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_ALL_MISSION_STATE_RESPONSE){}
 	public void make_mission_save_array ( int count )
 	{
 		mission_save_array = new GameConnectProt.s_mission_save_data[ count ];
@@ -382,7 +381,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public get_present_list_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_GET_PRESENT_LIST_REQUEST){}
+		public get_present_list_Q():base(GAMECONNECT_CMDID.GAMECONNECT_GET_PRESENT_LIST_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "get_present_list";
@@ -404,7 +403,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_present_data[] present_data;
 
-		public get_present_list_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_GET_PRESENT_LIST_RESPONSE){}
+		public get_present_list_R():base(GAMECONNECT_CMDID.GAMECONNECT_GET_PRESENT_LIST_RESPONSE){}
 	public void make_present_data ( int count )
 	{
 		present_data = new GameConnectProt.s_present_data[ count ];
@@ -428,7 +427,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short limit;
 		public byte target_type;
 
-		public get_present_list_limited_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_GET_PRESENT_LIST_LIMITED_REQUEST){}
+		public get_present_list_limited_Q():base(GAMECONNECT_CMDID.GAMECONNECT_GET_PRESENT_LIST_LIMITED_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "get_present_list_limited";
@@ -456,7 +455,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_present_data[] present_data;
 
-		public get_present_list_limited_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_GET_PRESENT_LIST_LIMITED_RESPONSE){}
+		public get_present_list_limited_R():base(GAMECONNECT_CMDID.GAMECONNECT_GET_PRESENT_LIST_LIMITED_RESPONSE){}
 	public void make_present_data ( int count )
 	{
 		present_data = new GameConnectProt.s_present_data[ count ];
@@ -477,7 +476,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public string[] catch_array;
 
-		public update_present_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_UPDATE_PRESENT_REQUEST){}
+		public update_present_Q():base(GAMECONNECT_CMDID.GAMECONNECT_UPDATE_PRESENT_REQUEST){}
 		/// <summary>
 		/// Unlike the struct-array helpers, this one only allocates the array, so every element
 		/// stays null until the caller assigns it. The same holds for the other string and byte
@@ -507,7 +506,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public byte result;
 		public short received_num;
 
-		public update_present_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_UPDATE_PRESENT_RESPONSE){}
+		public update_present_R():base(GAMECONNECT_CMDID.GAMECONNECT_UPDATE_PRESENT_RESPONSE){}
 	}
 
 	//******************************************
@@ -524,7 +523,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_team_save_data[] team_array;
 
-		public save_team_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_TEAM_REQUEST){}
+		public save_team_Q():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_TEAM_REQUEST){}
 	public void make_team_array ( int count )
 	{
 		team_array = new GameConnectProt.s_team_save_data[ count ];
@@ -552,7 +551,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public byte result;
 
-		public save_team_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_TEAM_RESPONSE){}
+		public save_team_R():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_TEAM_RESPONSE){}
 	}
 
 	//******************************************
@@ -570,7 +569,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public string[] disposal_list;
 		public int total_amount;
 
-		public disposal_ms_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_MS_REQUEST){}
+		public disposal_ms_Q():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_MS_REQUEST){}
 		public void make_disposal_list ( int count )
 		{
 			disposal_list = new string[ count ];
@@ -600,7 +599,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public int total_amount;
 		public int gold;
 
-		public disposal_ms_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_MS_RESPONSE){}
+		public disposal_ms_R():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_MS_RESPONSE){}
 	}
 
 	//******************************************
@@ -614,7 +613,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public string[] disposal_list;
 		public int total_amount;
 
-		public disposal_pilot_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_PILOT_REQUEST){}
+		public disposal_pilot_Q():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_PILOT_REQUEST){}
 		public void make_disposal_list ( int count )
 		{
 			disposal_list = new string[ count ];
@@ -640,7 +639,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public int total_amount;
 		public int gold;
 
-		public disposal_pilot_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_PILOT_RESPONSE){}
+		public disposal_pilot_R():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_PILOT_RESPONSE){}
 	}
 
 	//******************************************
@@ -654,7 +653,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public string[] disposal_list;
 		public int total_amount;
 
-		public disposal_ship_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_SHIP_REQUEST){}
+		public disposal_ship_Q():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_SHIP_REQUEST){}
 		public void make_disposal_list ( int count )
 		{
 			disposal_list = new string[ count ];
@@ -680,7 +679,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public int total_amount;
 		public int gold;
 
-		public disposal_ship_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_SHIP_RESPONSE){}
+		public disposal_ship_R():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_SHIP_RESPONSE){}
 	}
 
 	//******************************************
@@ -700,7 +699,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short[] disposal_nums;
 		public int total_amount;
 
-		public disposal_part_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_PART_REQUEST){}
+		public disposal_part_Q():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_PART_REQUEST){}
 		public void make_disposal_ids ( int count )
 		{
 			disposal_ids = new string[ count ];
@@ -730,7 +729,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public int total_amount;
 		public int gold;
 
-		public disposal_part_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_PART_RESPONSE){}
+		public disposal_part_R():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_PART_RESPONSE){}
 	}
 
 	//******************************************
@@ -745,7 +744,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short[] disposal_nums;
 		public int total_amount;
 
-		public disposal_item_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_ITEM_REQUEST){}
+		public disposal_item_Q():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_ITEM_REQUEST){}
 		public void make_disposal_ids ( int count )
 		{
 			disposal_ids = new string[ count ];
@@ -775,7 +774,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public int total_amount;
 		public int gold;
 
-		public disposal_item_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_ITEM_RESPONSE){}
+		public disposal_item_R():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_ITEM_RESPONSE){}
 	}
 
 	//******************************************
@@ -793,7 +792,7 @@ public partial class GameConnectProt : MonoBehaviour
 		/// </summary>
 		public byte[] flag_array;
 
-		public save_ms_lock_flag_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_MS_LOCK_FLAG_REQUEST){}
+		public save_ms_lock_flag_Q():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_MS_LOCK_FLAG_REQUEST){}
 		public void make_user_ms_ids ( int count )
 		{
 			user_ms_ids = new string[ count ];
@@ -821,7 +820,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public byte result;
 
-		public save_ms_lock_flag_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_MS_LOCK_FLAG_RESPONSE){}
+		public save_ms_lock_flag_R():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_MS_LOCK_FLAG_RESPONSE){}
 	}
 
 	//******************************************
@@ -835,7 +834,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public string[] user_pilot_ids;
 		public byte[] flag_array;
 
-		public save_pilot_lock_flag_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_PILOT_LOCK_FLAG_REQUEST){}
+		public save_pilot_lock_flag_Q():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_PILOT_LOCK_FLAG_REQUEST){}
 		public void make_user_pilot_ids ( int count )
 		{
 			user_pilot_ids = new string[ count ];
@@ -863,7 +862,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public byte result;
 
-		public save_pilot_lock_flag_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_PILOT_LOCK_FLAG_RESPONSE){}
+		public save_pilot_lock_flag_R():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_PILOT_LOCK_FLAG_RESPONSE){}
 	}
 
 	//******************************************
@@ -877,7 +876,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public string[] user_ship_ids;
 		public byte[] flag_array;
 
-		public save_ship_lock_flag_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_SHIP_LOCK_FLAG_REQUEST){}
+		public save_ship_lock_flag_Q():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_SHIP_LOCK_FLAG_REQUEST){}
 		public void make_user_ship_ids ( int count )
 		{
 			user_ship_ids = new string[ count ];
@@ -905,7 +904,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public byte result;
 
-		public save_ship_lock_flag_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_SHIP_LOCK_FLAG_RESPONSE){}
+		public save_ship_lock_flag_R():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_SHIP_LOCK_FLAG_RESPONSE){}
 	}
 
 	//******************************************
@@ -919,7 +918,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public string[] part_mst_ids;
 		public byte[] flag_array;
 
-		public save_part_lock_flag_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_PART_LOCK_FLAG_REQUEST){}
+		public save_part_lock_flag_Q():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_PART_LOCK_FLAG_REQUEST){}
 		public void make_part_mst_ids ( int count )
 		{
 			part_mst_ids = new string[ count ];
@@ -947,7 +946,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public byte result;
 
-		public save_part_lock_flag_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_SAVE_PART_LOCK_FLAG_RESPONSE){}
+		public save_part_lock_flag_R():base(GAMECONNECT_CMDID.GAMECONNECT_SAVE_PART_LOCK_FLAG_RESPONSE){}
 	}
 
 	//******************************************
@@ -964,7 +963,7 @@ public partial class GameConnectProt : MonoBehaviour
 		/// disposal_data[0] need not size the array first. Calling make_disposal_data again swaps
 		/// in a fresh array and drops whatever was set on the old entries.
 		/// </summary>
-		public disposal_list_select_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_LIST_SELECT_REQUEST){make_disposal_data ( 1 );}
+		public disposal_list_select_Q():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_LIST_SELECT_REQUEST){make_disposal_data ( 1 );}
 	/// <summary>
 	/// Every slot gets its own new instance, so entries can be filled field by field without null
 	/// checks. For example, a count of 3 gives three separate objects, not three references to one.
@@ -998,7 +997,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public int total_amount;
 		public int gold;
 
-		public disposal_list_select_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_LIST_SELECT_RESPONSE){}
+		public disposal_list_select_R():base(GAMECONNECT_CMDID.GAMECONNECT_DISPOSAL_LIST_SELECT_RESPONSE){}
 	}
 
 	//******************************************
@@ -1014,7 +1013,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public string data_current_version;
 		public int total_play_sec;
 
-		public regular_updates_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_REGULAR_UPDATES_REQUEST){}
+		public regular_updates_Q():base(GAMECONNECT_CMDID.GAMECONNECT_REGULAR_UPDATES_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "regular_updates";
@@ -1057,7 +1056,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public string resource_latest_version;
 		public string resource_latest_version_url;
 
-		public regular_updates_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_REGULAR_UPDATES_RESPONSE){}
+		public regular_updates_R():base(GAMECONNECT_CMDID.GAMECONNECT_REGULAR_UPDATES_RESPONSE){}
 	public void make_type ( int count )
 	{
 		type = new byte[ count ];
@@ -1083,7 +1082,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public get_badges_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_GET_BADGES_REQUEST){}
+		public get_badges_Q():base(GAMECONNECT_CMDID.GAMECONNECT_GET_BADGES_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "get_badges";
@@ -1105,7 +1104,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public short num;
 		public GameConnectProt.s_badge_data[] badge_data;
 
-		public get_badges_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_GET_BADGES_RESPONSE){}
+		public get_badges_R():base(GAMECONNECT_CMDID.GAMECONNECT_GET_BADGES_RESPONSE){}
 	public void make_badge_data ( int count )
 	{
 		badge_data = new GameConnectProt.s_badge_data[ count ];
@@ -1123,7 +1122,7 @@ public partial class GameConnectProt : MonoBehaviour
 	{
 		public int user_id;
 
-		public load_event_mission_state_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_EVENT_MISSION_STATE_REQUEST){}
+		public load_event_mission_state_Q():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_EVENT_MISSION_STATE_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "load_event_mission_state";
@@ -1150,7 +1149,7 @@ public partial class GameConnectProt : MonoBehaviour
 		public GameConnectProt.s_mission_save_data[] mission_save_array;
 		public string next_get_date;
 
-		public load_event_mission_state_R():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_LOAD_EVENT_MISSION_STATE_RESPONSE){}
+		public load_event_mission_state_R():base(GAMECONNECT_CMDID.GAMECONNECT_LOAD_EVENT_MISSION_STATE_RESPONSE){}
 	public void make_mission_save_array ( int count )
 	{
 		mission_save_array = new GameConnectProt.s_mission_save_data[ count ];
@@ -1173,7 +1172,7 @@ public partial class GameConnectProt : MonoBehaviour
 		/// Only the URL is overridden here. The encode and decode overrides are not in this part of
 		/// the partial class, so they have to be supplied in the rest of it.
 		/// </summary>
-		public get_rental_list_Q():base(PELDERIXGlobal.GAMECONNECT_CMDID.GAMECONNECT_GET_RENTAL_LIST_REQUEST){}
+		public get_rental_list_Q():base(GAMECONNECT_CMDID.GAMECONNECT_GET_RENTAL_LIST_REQUEST){}
 		protected override string connect_getURL ()
 		{
 			return "get_rental_list";
