@@ -38,10 +38,10 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new app_version_check_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.version_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.version_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// For example, a reply with app_version "1.2.3" takes 1 + 1 + 4 + 5 = 11 bytes.
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				// A length of zero or less reads no bytes and leaves app_version at its default.
 				// Only the 4-byte length itself is consumed.
 				if( nLen > 0 ){
@@ -74,15 +74,15 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new resource_version_check_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.num = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.num = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// Each URL is read as a 4-byte length followed by that many bytes. Nothing
 				// separates the entries, so the loop has to walk them in order to find where the
 				// next one starts. url_list must be allocated before the loop indexes it.
 				p.make_url_list(p.num);;
 			    for(int i=0;i< p.num;i++){
 			{
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.url_list[i] = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -94,7 +94,7 @@ namespace PrilaLio
 			p.make_version_list(p.num);;
 			    for(int i=0;i< p.num;i++){
 			{
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.version_list[i] = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -102,17 +102,17 @@ namespace PrilaLio
 			}
 			// The fixed tail starts only after both lists. With num 0 and every string empty, the
 			// whole reply is 1 + 1 + 1 + 4 + 4 + 1 = 12 bytes.
-			p.version_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+			p.version_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 			if( nLen > 0 ){
 				p.latest_version = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 			}
-			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 			if( nLen > 0 ){
 				p.latest_version_url = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 			}
 			// maintenance_flag is the last byte of this reply.
-			p.maintenance_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+			p.maintenance_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				ret	= true;
 			}
 			 finally {
@@ -139,9 +139,9 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new data_version_check_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.version_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.version_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.latest_version = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -176,10 +176,10 @@ namespace PrilaLio
 			user_check_R		p	= null;
 			try {
 				p = new user_check_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// This reply has no strings, so it is always exactly 3 bytes.
-				p.gpu_rendering_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.gpu_rendering_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				ret	= true;
 			}
 			 finally {
@@ -207,8 +207,8 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new generate_auth_key_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.auth_key = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -250,14 +250,14 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new user_entry_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// user_id sits between result and security_id as a 4-byte value.
-				p.user_id = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.user_id = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.security_id = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
-				p.gpu_rendering_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.gpu_rendering_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				ret	= true;
 			}
 			 finally {
@@ -287,9 +287,9 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new get_user_id_after_entry_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.user_id = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.user_id = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.security_id = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -323,12 +323,12 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new change_password_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.password = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.security_id = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -360,12 +360,12 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new get_password_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.password = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.security_id = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -404,11 +404,11 @@ namespace PrilaLio
 			user_model_change_R		p	= null;
 			try {
 				p = new user_model_change_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.user_id = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
-				p.gpu_rendering_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.user_id = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
+				p.gpu_rendering_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// This reply is a fixed 10 bytes: 1 + 4 + 1 + 4.
-				p.total_play_sec = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.total_play_sec = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				ret	= true;
 			}
 			 finally {
@@ -436,7 +436,7 @@ namespace PrilaLio
 			try {
 				p = new close_first_webview_R();
 				// This reply carries only the result byte.
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				ret	= true;
 			}
 			 finally {
@@ -463,16 +463,16 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new server_information_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// The count is taken from one byte on the wire. Both arrays below are allocated
 				// with this count before they are filled.
-				p.info_num = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.info_num = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// All info_num type bytes come first, one per entry. Only then do the info_num
 				// strings follow.
 				p.make_type(p.info_num);;
 			    for(int i=0;i< p.info_num;i++){
 			{
-				p.type[i] = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.type[i] = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 			}
 			}
 			// information[i] pairs with type[i] by position. An empty string leaves its slot at
@@ -480,7 +480,7 @@ namespace PrilaLio
 			p.make_information(p.info_num);;
 			    for(int i=0;i< p.info_num;i++){
 			{
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.information[i] = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -512,28 +512,28 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new mypage_bnr_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// bnr_num is a one-byte count, and mypage_bnr_data is allocated from it before any
 				// record is read.
-				p.bnr_num = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.bnr_num = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				p.make_mypage_bnr_data(p.bnr_num);;
 			    for(int i=0;i< p.bnr_num;i++){
 			{
 				// Unlike the list-style replies, each banner is one complete record before the
 				// next begins. A banner whose three strings are all empty still takes 1 + 4 + 1 +
 				// 4 + 4 + 4 = 18 bytes.
-				p.mypage_bnr_data[i].type = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.mypage_bnr_data[i].bnr_id = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
-				p.mypage_bnr_data[i].disp_type = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.mypage_bnr_data[i].type = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.mypage_bnr_data[i].bnr_id = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
+				p.mypage_bnr_data[i].disp_type = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.mypage_bnr_data[i].param = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.mypage_bnr_data[i].start_date = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.mypage_bnr_data[i].end_date = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -565,7 +565,7 @@ namespace PrilaLio
 			save_option_data_R		p	= null;
 			try {
 				p = new save_option_data_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				ret	= true;
 			}
 			 finally {
@@ -592,8 +592,8 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new load_option_data_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.option_data = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -624,8 +624,8 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new ticket_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.ticket_id = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -656,56 +656,56 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new update_login_bonus_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.regular_bonus_num = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.regular_bonus_num = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// Each bonus item takes 13 bytes plus the length of its reward_id. For example, a
 				// reward_id of 6 bytes gives 4 + 6 + 1 + 4 + 4 = 19 bytes. An item with an empty
 				// reward_id takes 13 bytes and leaves reward_id unset.
 				p.make_regular_bonus_item_data(p.regular_bonus_num);;
 			    for(int i=0;i< p.regular_bonus_num;i++){
 			{
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.regular_bonus_item_data[i].reward_id = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
-				p.regular_bonus_item_data[i].common_type = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.regular_bonus_item_data[i].common_mst_id = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
-				p.regular_bonus_item_data[i].num = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.regular_bonus_item_data[i].common_type = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.regular_bonus_item_data[i].common_mst_id = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
+				p.regular_bonus_item_data[i].num = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 			}
 			}
 			// The stamp fields start right after the last regular bonus item. With
 			// regular_bonus_num 0, this byte is at offset 3 past the start.
-			p.stamp_campaign_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+			p.stamp_campaign_flag = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 			if( nLen > 0 ){
 				p.stamp_start_date = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 			}
-			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 			if( nLen > 0 ){
 				p.stamp_end_date = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 			}
 			// stamp_img_id comes after both date strings, so its offset moves with their lengths.
-			p.stamp_img_id = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
-			p.stamp_pattern = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+			p.stamp_img_id = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
+			p.stamp_pattern = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 			// stamp_pattern is both a stored field and the number of stamp items that follow. With
 			// stamp_pattern 0, no item bytes are read and the fixed fields below come right after
 			// it.
 			p.make_stamp_bonus_item_data(p.stamp_pattern);;
 			    for(int i=0;i< p.stamp_pattern;i++){
 			{
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.stamp_bonus_item_data[i].reward_id = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
-				p.stamp_bonus_item_data[i].common_type = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
-				p.stamp_bonus_item_data[i].common_mst_id = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
-				p.stamp_bonus_item_data[i].num = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.stamp_bonus_item_data[i].common_type = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
+				p.stamp_bonus_item_data[i].common_mst_id = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
+				p.stamp_bonus_item_data[i].num = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 			}
 			}
 			// stamp_total is the only 2-byte field in these messages. Reading it as an int would
 			// take two bytes too many.
-			p.stamp_total = GameConnectUtil.d_byte2short( pDat , off , size );off += 2;
+			p.stamp_total = GameConnectUtil.d_byte2short( pDat , off , size );off += GameConnectUtil.Size_Of_Short;
 				ret	= true;
 			}
 			 finally {
@@ -732,15 +732,15 @@ namespace PrilaLio
 			int						nLen;
 			try {
 				p = new get_achievement_tips_R();
-				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.result = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// reward_num is a one-byte count that sizes both reward arrays below.
-				p.reward_num = GameConnectUtil.d_byte2byte( pDat , off , size );off += 1;
+				p.reward_num = GameConnectUtil.d_byte2byte( pDat , off , size );off += GameConnectUtil.Size_Of_Byte;
 				// The names come first, then the counts, both sized by reward_num. So entry i of
 				// one_reward_name and entry i of one_reward_get_num belong together.
 				p.make_one_reward_name(p.reward_num);;
 			    for(int i=0;i< p.reward_num;i++){
 			{
-				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 				if( nLen > 0 ){
 					p.one_reward_name[i] = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 				}
@@ -751,12 +751,12 @@ namespace PrilaLio
 			{
 				// Each count is a fixed 4 bytes, so this block is always 4 × reward_num bytes
 				// long.
-				p.one_reward_get_num[i] = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+				p.one_reward_get_num[i] = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 			}
 			}
 			// achievement_text comes after both arrays. Its position depends on every name length
 			// read above.
-			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += 4;
+			nLen = GameConnectUtil.d_byte2int( pDat , off , size );off += GameConnectUtil.Size_Of_Int;
 			if( nLen > 0 ){
 				p.achievement_text = GameConnectUtil.mekeString( pDat , off , nLen );off += nLen;
 			}

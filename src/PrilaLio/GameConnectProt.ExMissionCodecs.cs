@@ -52,22 +52,22 @@ namespace PrilaLio
                 // 4. Each off += must equal the width of the read just before it, or every later
                 // field is read from the wrong place.
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);              // Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 _c.quest_en = GameConnectUtil.d_byte2short(pDat, off, size);           // quest_en value
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 // Strings arrive as a 4-byte length followed by that many bytes. A length of zero
                 // or less reads no text and skips no bytes, so the field keeps whatever value the
                 // response object was built with. For example, a length of 19 gives a 28-byte
                 // reply: 1 + 2 + 4 + 19 + 2.
                 _len = GameConnectUtil.d_byte2int(pDat, off, size);                    // quest_en recovery timestamp length
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 if (_len > 0)
                 {
                     _c.quest_en_update_time = GameConnectUtil.mekeString(pDat, off, _len);
                     off += _len;
                 }
                 _c.item_num = GameConnectUtil.d_byte2short(pDat, off, size);           // Number of possession  quest_en potions
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
 
                 _ok = true;
             }
@@ -118,19 +118,19 @@ namespace PrilaLio
                 int _len;
 
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);						// Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 // HP is a 4-byte int here, while quest_en in the previous reply is a 2-byte short.
                 _c.hp = GameConnectUtil.d_byte2int(pDat, off, size);							// HP
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 _len = GameConnectUtil.d_byte2int(pDat, off, size);                    		// HP recovery timestamp length
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 if (_len > 0)
                 {
                     _c.hp_update_time = GameConnectUtil.mekeString(pDat, off, _len);
                     off += _len;
                 }
                 _c.item_num = GameConnectUtil.d_byte2short(pDat, off, size);					// Number of possession item
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 
                 _ok = true;
             }
@@ -210,11 +210,11 @@ namespace PrilaLio
                 int _len;
 
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);							// Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 // This single-byte count sizes all five arrays that follow. Every column has
                 // exactly num entries and they line up by index.
                 _c.num = GameConnectUtil.d_byte2byte(pDat, off, size);								// Is the recovery gundam number
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
 
                 // Each column is allocated by its own make_ call right before its loop, so a
                 // column must be allocated before its values are stored.
@@ -223,7 +223,7 @@ namespace PrilaLio
                 for (int i = 0; i < _c.num; i++)
                 {
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);								// User machine gundam ID length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.user_ms_id[i] = GameConnectUtil.mekeString(pDat, off, _len);
@@ -236,7 +236,7 @@ namespace PrilaLio
                 for (int i = 0; i < _c.num; i++)
                 {
                     _c.hp[i] = GameConnectUtil.d_byte2int(pDat, off, size);                           // Recovery Gundam's HP
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                 }
 
                 _c.make_hp_update_time(_c.num);                                                 // Make area
@@ -246,7 +246,7 @@ namespace PrilaLio
                     // A zero length leaves that machine's timestamp unset without shifting the
                     // index, so the timestamps stay aligned with user_ms_id.
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);                           // HP recovery timestamp length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.hp_update_time[i] = GameConnectUtil.mekeString(pDat, off, _len);
@@ -259,7 +259,7 @@ namespace PrilaLio
                 for (int i = 0; i < _c.num; i++)
 				{
 					_c.max_hp[i] = GameConnectUtil.d_byte2int(pDat, off, size);						// Recovery Gundam's HP maximum value
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 				}
 
                 _c.make_max_hp_estimated_time(_c.num);                                          // Make area
@@ -267,7 +267,7 @@ namespace PrilaLio
                 for (int i = 0; i < _c.num; i++)
                 {
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);								// HP maximum value estimated arrival date and time Length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.max_hp_estimated_time[i] = GameConnectUtil.mekeString(pDat, off, _len);
@@ -324,11 +324,11 @@ namespace PrilaLio
                 // This reply has a fixed size of 7 bytes: a 1-byte result, 4-byte coin and 2-byte
                 // count, with no strings.
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);					// Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 _c.haro_coin = GameConnectUtil.d_byte2int(pDat, off, size);					// haro coin
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 _c.num = GameConnectUtil.d_byte2short(pDat, off, size);						// Continuation count
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
 
                 _ok = true;
             }
@@ -379,9 +379,9 @@ namespace PrilaLio
                 // This reply has a fixed size of 5 bytes: a 1-byte result and a 4-byte coin
                 // balance.
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);						// Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 _c.haro_coin = GameConnectUtil.d_byte2int(pDat, off, size);						// haro coin
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
 
                 _ok = true;
             }
@@ -428,9 +428,9 @@ namespace PrilaLio
 
                 // This reply has a fixed size of 5 bytes: a 1-byte result and a 4-byte price.
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);					// Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 _c.price = GameConnectUtil.d_byte2int(pDat, off, size);						// price
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
 
                 _ok = true;
             }
@@ -481,13 +481,13 @@ namespace PrilaLio
                 int _len;
 
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);					// Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 _c.ex_mission_level = GameConnectUtil.d_byte2int(pDat, off, size);			// Exploration level
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 // boss_num is a 2-byte count that sizes boss_param and bounds the loop. A count of
                 // zero reads no boss records.
                 _c.boss_num = GameConnectUtil.d_byte2short(pDat, off, size);					// Boss number
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
 
                 // This boss block has the same layout as the ones in the exploration start and end
                 // replies and in the end request. A change to one layout has to be made to all
@@ -499,22 +499,22 @@ namespace PrilaLio
                 for (int i = 0; i < _c.boss_num; i++)
                 {
                     _c.boss_param[i].level = GameConnectUtil.d_byte2int(pDat, off, size);	// Character level
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);					// Escape time description date length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.boss_param[i].escape_date = GameConnectUtil.mekeString(pDat, off, _len);
                         off += _len;
                     }
                     _c.boss_param[i].hp = GameConnectUtil.d_byte2int(pDat, off, size);		// HP
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
 
                     // This count sizes two arrays that are read back to back: all sub-target IDs
                     // first, then all sub-target HPs. They are not interleaved, so index j in both
                     // refers to the same sub-target.
                     _c.boss_param[i].sub_targets_num = GameConnectUtil.d_byte2int(pDat, off, size); // Auxiliary target number
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
 
                     // The ID array is allocated before its loop and the HP array before its own
                     // loop. Each one has sub_targets_num entries.
@@ -522,14 +522,14 @@ namespace PrilaLio
                     for (int j = 0; j < _c.boss_param[i].sub_targets_num; j++)
                     {
                         _c.boss_param[i].sub_targets_id[j] = GameConnectUtil.d_byte2int(pDat, off, size);			// Auxiliary target ID
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
 
                     _c.boss_param[i].make_sub_hp(_c.boss_param[i].sub_targets_num);
                     for (int j = 0; j < _c.boss_param[i].sub_targets_num; j++)
                     {
                         _c.boss_param[i].sub_hp[j] = GameConnectUtil.d_byte2int(pDat, off, size);						// Auxiliary target HP
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                 }
 
@@ -587,16 +587,16 @@ namespace PrilaLio
                 int _len;
 
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);						// Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 _c.limit_time = GameConnectUtil.d_byte2short(pDat, off, size);					// Operation limit time
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 // Exactly three machine entries follow, with no count in front of them. ms_list is
                 // never allocated in this method, so it must already hold three elements when the
                 // reply object is created.
                 for (int i = 0; i < 3; i++)
                 {
 					_len = GameConnectUtil.d_byte2int(pDat, off, size);							// User machine gundam ID length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.ms_list[i].user_ms_id = GameConnectUtil.mekeString(pDat, off, _len);
@@ -606,26 +606,26 @@ namespace PrilaLio
                     // cap, exp, hp, hp timestamp, max hp, max-hp time, lock flag, acquisition
                     // date, status.
                     _c.ms_list[i].ms_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);					// Symbol gundam master ID
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _c.ms_list[i].level = GameConnectUtil.d_byte2short(pDat, off, size);					// Symbol gundam level
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     _c.ms_list[i].level_cap = GameConnectUtil.d_byte2short(pDat, off, size);				// Symbol Gundam level maximum value
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					_c.ms_list[i].exp = GameConnectUtil.d_byte2int(pDat, off, size);					// Symbol gundam experience value
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					_c.ms_list[i].hp = GameConnectUtil.d_byte2int(pDat, off, size);						// Symbolic Gundam's HP
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);								// HP recovery timestamp length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.ms_list[i].hp_update_time = GameConnectUtil.mekeString(pDat, off, _len);
                         off += _len;
                     }
                     _c.ms_list[i].max_hp = GameConnectUtil.d_byte2int(pDat, off, size);						// Recovery Gundam's HP maximum value
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);								// HP maximum value estimated arrival date and time Length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.ms_list[i].max_hp_estimated_time = GameConnectUtil.mekeString(pDat, off, _len);
@@ -634,47 +634,47 @@ namespace PrilaLio
                     // The lock flag is one byte between two length-prefixed strings. Reading it as
                     // any other width would shift the acquisition date length.
                     _c.ms_list[i].lock_flag = GameConnectUtil.d_byte2byte(pDat, off, size);				// Lock flag
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);							// Acquisition date and time length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.ms_list[i].get_date = GameConnectUtil.mekeString(pDat, off, _len);
                         off += _len;
                     }
                     _c.ms_list[i].status = GameConnectUtil.d_byte2byte(pDat, off, size);				// Symbol Gundam situation
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                 }
                 // Exactly three pilot entries follow, with no count in front. pilot_list must
                 // already hold three elements.
                 for (int i = 0; i < 3; i++)
                 {
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);							// User machine pilot ID length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.pilot_list[i].user_pilot_id = GameConnectUtil.mekeString(pDat, off, _len);
                         off += _len;
                     }
                     _c.pilot_list[i].pilot_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);					// Symbolic pilot master ID
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _c.pilot_list[i].level = GameConnectUtil.d_byte2short(pDat, off, size);					// Symbol Pilot level
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     _c.pilot_list[i].level_cap = GameConnectUtil.d_byte2short(pDat, off, size);				// Maximum value of the symbol Pilot level
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     _c.pilot_list[i].exp = GameConnectUtil.d_byte2int(pDat, off, size);						// Symbolic pilot characters experience value
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _c.pilot_list[i].lock_flag = GameConnectUtil.d_byte2byte(pDat, off, size);				// Lock flag
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);							// Acquisition date and time length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.pilot_list[i].get_date = GameConnectUtil.mekeString(pDat, off, _len);
                         off += _len;
                     }
                     _c.pilot_list[i].status = GameConnectUtil.d_byte2byte(pDat, off, size);					// Symbol Pilot situation
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                 }
                 // There are three fixed parameter blocks of four ints each, 16 bytes per block and
                 // 48 bytes in all, with no count prefix. param_list must already hold three
@@ -682,21 +682,21 @@ namespace PrilaLio
                 for (int i = 0; i < 3; i++)
                 {
                     _c.param_list[i].max_hp = GameConnectUtil.d_byte2int(pDat, off, size);						// Supply HP maximum value
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _c.param_list[i].now_hp = GameConnectUtil.d_byte2int(pDat, off, size);						// Supply HP current value
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _c.param_list[i].attack = GameConnectUtil.d_byte2int(pDat, off, size);						// Supply product of the attack force premise
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _c.param_list[i].defense = GameConnectUtil.d_byte2int(pDat, off, size);						// Supply product of the defensiveness premise
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                 }
                 // quest_en comes after all three fixed lists and before the exploration level. Its
                 // shape matches the quest_en potion reply: a 2-byte value, then a timestamp
                 // string.
                 _c.quest_en = GameConnectUtil.d_byte2short(pDat, off, size);									// quest_en value
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 _len = GameConnectUtil.d_byte2int(pDat, off, size);										// quest_en recovery timestamp length
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 if (_len > 0)
                 {
                     _c.quest_en_update_time = GameConnectUtil.mekeString(pDat, off, _len);
@@ -706,9 +706,9 @@ namespace PrilaLio
                 // From here to the end, the reply matches the get_ex_mission_info reply after its
                 // result byte.
                 _c.ex_mission_level = GameConnectUtil.d_byte2int(pDat, off, size);			// Exploration level
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 _c.boss_num = GameConnectUtil.d_byte2short(pDat, off, size);					// Boss number
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
 
                 // This must stay identical to the boss block in get_ex_mission_info and
                 // ex_mission_end.
@@ -716,32 +716,32 @@ namespace PrilaLio
                 for (int i = 0; i < _c.boss_num; i++)
                 {
                     _c.boss_param[i].level = GameConnectUtil.d_byte2int(pDat, off, size);	// Character level
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);					// Escape time description date length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.boss_param[i].escape_date = GameConnectUtil.mekeString(pDat, off, _len);
                         off += _len;
                     }
                     _c.boss_param[i].hp = GameConnectUtil.d_byte2int(pDat, off, size);		// HP
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
 
                     _c.boss_param[i].sub_targets_num = GameConnectUtil.d_byte2int(pDat, off, size); // Auxiliary target number
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
 
                     _c.boss_param[i].make_sub_targets_id(_c.boss_param[i].sub_targets_num);
                     for (int j = 0; j < _c.boss_param[i].sub_targets_num; j++)
                     {
                         _c.boss_param[i].sub_targets_id[j] = GameConnectUtil.d_byte2int(pDat, off, size);			// Auxiliary target ID
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
 
                     _c.boss_param[i].make_sub_hp(_c.boss_param[i].sub_targets_num);
                     for (int j = 0; j < _c.boss_param[i].sub_targets_num; j++)
                     {
                         _c.boss_param[i].sub_hp[j] = GameConnectUtil.d_byte2int(pDat, off, size);						// Auxiliary target HP
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                 }
 
@@ -850,61 +850,61 @@ namespace PrilaLio
                 int _len;
 
                 _c.result = GameConnectUtil.d_byte2byte(pDat, off, size);						// Process result
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 // The reply carries its own clear flag right after the result, separate from the
                 // one sent in the request.
                 _c.clear = GameConnectUtil.d_byte2byte(pDat, off, size);						// Clear flag
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 _c.exp = GameConnectUtil.d_byte2int(pDat, off, size);						// experience
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 _c.gold = GameConnectUtil.d_byte2int(pDat, off, size);						// gold
-                off += 4;
+                off += GameConnectUtil.Size_Of_Int;
                 _c.user_level_up_flag = GameConnectUtil.d_byte2byte(pDat, off, size);		// User level-up flag
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 // Exactly seven 2-byte parameters follow, 14 bytes with no count.
                 // user_level_up_params must already hold seven elements, since nothing here
                 // allocates it.
                 for (int i = 0; i < 7; i++)
                 {
                     _c.user_level_up_params[i] = GameConnectUtil.d_byte2short(pDat, off, size);  // Updated user level-up parameters
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                 }
 
                 // From the boss count on, the layout matches the boss block of the info and start
                 // replies.
                 _c.boss_num = GameConnectUtil.d_byte2short(pDat, off, size);					// Boss number
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
 
                 _c.make_boss_param(_c.boss_num);
                 for (int i = 0; i < _c.boss_num; i++)
                 {
                     _c.boss_param[i].level = GameConnectUtil.d_byte2int(pDat, off, size);	// Character level
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     _len = GameConnectUtil.d_byte2int(pDat, off, size);					// Escape time description date length
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (_len > 0)
                     {
                         _c.boss_param[i].escape_date = GameConnectUtil.mekeString(pDat, off, _len);
                         off += _len;
                     }
                     _c.boss_param[i].hp = GameConnectUtil.d_byte2int(pDat, off, size);		// HP
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
 
                     _c.boss_param[i].sub_targets_num = GameConnectUtil.d_byte2int(pDat, off, size); // Auxiliary target number
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
 
                     _c.boss_param[i].make_sub_targets_id(_c.boss_param[i].sub_targets_num);
                     for (int j = 0; j < _c.boss_param[i].sub_targets_num; j++)
                     {
                         _c.boss_param[i].sub_targets_id[j] = GameConnectUtil.d_byte2int(pDat, off, size);			// Auxiliary target ID
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
 
                     _c.boss_param[i].make_sub_hp(_c.boss_param[i].sub_targets_num);
                     for (int j = 0; j < _c.boss_param[i].sub_targets_num; j++)
                     {
                         _c.boss_param[i].sub_hp[j] = GameConnectUtil.d_byte2int(pDat, off, size);						// Auxiliary target HP
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                 }
 

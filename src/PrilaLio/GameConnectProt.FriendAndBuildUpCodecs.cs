@@ -41,7 +41,7 @@ namespace PrilaLio
 			try {
 				repr = new friend_offer_cancel_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				// mr becomes true only after the last field is read. If a read throws, the finally
 				// drops the partial object and the exception still propagates, so the return is
 				// reached only when every field was read.
@@ -71,7 +71,7 @@ namespace PrilaLio
 			try {
 				repr = new friend_break_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				mr = true;
 			} finally {
 				if( mr == false ) {
@@ -104,58 +104,58 @@ namespace PrilaLio
 			try {
 				repr = new search_friend_name_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.num = GameConnectUtil.d_byte2short( pDat, off, size );
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				// The array must exist before the loop fills it by index; a count of zero skips
 				// the loop.
 				repr.make_user_public_array( repr.num );
 				for( int i179 = 0; i179 < repr.num; i179++ ) {
 					repr.user_public_array[i179].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					// A string is a 4-byte length then its bytes. A length of 0 or less reads no
 					// bytes and leaves the field at its default, so only the 4 prefix bytes are
 					// consumed.
 					sz78 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz78 > 0 ) {
 						repr.user_public_array[i179].nickname = GameConnectUtil.mekeString( pDat, off, sz78 );
 						off += sz78;
 					}
 					repr.user_public_array[i179].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.user_public_array[i179].friend_num = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.user_public_array[i179].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					sz78 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz78 > 0 ) {
 						repr.user_public_array[i179].last_login = GameConnectUtil.mekeString( pDat, off, sz78 );
 						off += sz78;
 					}
 					repr.user_public_array[i179].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.user_public_array[i179].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					sz78 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz78 > 0 ) {
 						repr.user_public_array[i179].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, sz78 );
 						off += sz78;
 					}
 					repr.user_public_array[i179].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.user_public_array[i179].ace_ms_level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.user_public_array[i179].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					repr.user_public_array[i179].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.user_public_array[i179].ace_pilot_level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.user_public_array[i179].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				mr = true;
 			} finally {
@@ -188,53 +188,53 @@ namespace PrilaLio
 			try {
 				repr = new search_friend_level_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.num = GameConnectUtil.d_byte2short( pDat, off, size );
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				repr.make_user_public_array( repr.num );
 				for( int i193 = 0; i193 < repr.num; i193++ ) {
 					repr.user_public_array[i193].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					sz92 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz92 > 0 ) {
 						repr.user_public_array[i193].nickname = GameConnectUtil.mekeString( pDat, off, sz92 );
 						off += sz92;
 					}
 					repr.user_public_array[i193].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.user_public_array[i193].friend_num = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.user_public_array[i193].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					sz92 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz92 > 0 ) {
 						repr.user_public_array[i193].last_login = GameConnectUtil.mekeString( pDat, off, sz92 );
 						off += sz92;
 					}
 					repr.user_public_array[i193].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.user_public_array[i193].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					sz92 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz92 > 0 ) {
 						repr.user_public_array[i193].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, sz92 );
 						off += sz92;
 					}
 					repr.user_public_array[i193].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.user_public_array[i193].ace_ms_level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.user_public_array[i193].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					repr.user_public_array[i193].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.user_public_array[i193].ace_pilot_level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.user_public_array[i193].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				mr = true;
 			} finally {
@@ -267,29 +267,29 @@ namespace PrilaLio
 			try {
 				repr = new get_greeding_list_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.num = GameConnectUtil.d_byte2short( pDat, off, size );
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				repr.make_friend_id( repr.num );
 				for( int i207 = 0; i207 < repr.num; i207++ ) {
 					repr.friend_id[i207] = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 				}
 				// Each column reuses num from the header, so all four arrays have the same length.
 				repr.make_ms_mst_id( repr.num );
 				for( int i210 = 0; i210 < repr.num; i210++ ) {
 					repr.ms_mst_id[i210] = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 				}
 				repr.make_greedings( repr.num );
 				for( int i213 = 0; i213 < repr.num; i213++ ) {
 					repr.greedings[i213] = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 				}
 				repr.make_time_array( repr.num );
 				for( int i217 = 0; i217 < repr.num; i217++ ) {
 					sz107 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz107 > 0 ) {
 						repr.time_array[i217] = GameConnectUtil.mekeString( pDat, off, sz107 );
 						off += sz107;
@@ -322,7 +322,7 @@ namespace PrilaLio
 			try {
 				repr = new send_greeding_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				mr = true;
 			} finally {
 				if( mr == false ) {
@@ -373,64 +373,64 @@ namespace PrilaLio
 			try {
 				repr = new build_up_ms_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.success_type = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.diff_exp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				repr.diff_level = GameConnectUtil.d_byte2short( pDat, off, size );
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				repr.diff_level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				// The loop runs once, and ms_data is not created here. The reply object must
 				// already hold an element in ms_data, or the first index throws and the reply is
 				// dropped.
 				for( int i237 = 0; i237 < 1; i237++ ) {
 					sz233 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz233 > 0 ) {
 						repr.ms_data[i237].user_ms_id = GameConnectUtil.mekeString( pDat, off, sz233 );
 						off += sz233;
 					}
 					repr.ms_data[i237].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.ms_data[i237].level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.ms_data[i237].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.ms_data[i237].exp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.ms_data[i237].hp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					sz233 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz233 > 0 ) {
 						repr.ms_data[i237].hp_update_time = GameConnectUtil.mekeString( pDat, off, sz233 );
 						off += sz233;
 					}
 					repr.ms_data[i237].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					sz233 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz233 > 0 ) {
 						repr.ms_data[i237].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, sz233 );
 						off += sz233;
 					}
 					repr.ms_data[i237].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					sz233 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz233 > 0 ) {
 						repr.ms_data[i237].get_date = GameConnectUtil.mekeString( pDat, off, sz233 );
 						off += sz233;
 					}
 					repr.ms_data[i237].status = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				// balance comes after the unit record, so it is read only once every string length
 				// in the record has been consumed.
 				repr.balance = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				mr = true;
 			} finally {
 				if( mr == false ) {
@@ -465,45 +465,45 @@ namespace PrilaLio
 			try {
 				repr = new build_up_pilot_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.success_type = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.diff_exp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				repr.diff_level = GameConnectUtil.d_byte2short( pDat, off, size );
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				repr.diff_level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				// Runs once, like the unit upgrade reply. pilot_data must already hold an element
 				// when the object is built.
 				for( int i250 = 0; i250 < 1; i250++ ) {
 					sz246 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz246 > 0 ) {
 						repr.pilot_data[i250].user_pilot_id = GameConnectUtil.mekeString( pDat, off, sz246 );
 						off += sz246;
 					}
 					repr.pilot_data[i250].pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.pilot_data[i250].level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.pilot_data[i250].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.pilot_data[i250].exp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.pilot_data[i250].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					sz246 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz246 > 0 ) {
 						repr.pilot_data[i250].get_date = GameConnectUtil.mekeString( pDat, off, sz246 );
 						off += sz246;
 					}
 					repr.pilot_data[i250].status = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				repr.balance = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				mr = true;
 			} finally {
 				if( mr == false ) {
@@ -547,56 +547,56 @@ namespace PrilaLio
 			try {
 				repr = new develop_ms_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.ms_num = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				// ms_data is sized from the count just read, so the loop's indexes stay within the
 				// array.
 				repr.make_ms_data( repr.ms_num );
 				for( int i270 = 0; i270 < repr.ms_num; i270++ ) {
 					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz266 > 0 ) {
 						repr.ms_data[i270].user_ms_id = GameConnectUtil.mekeString( pDat, off, sz266 );
 						off += sz266;
 					}
 					repr.ms_data[i270].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.ms_data[i270].level = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.ms_data[i270].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
-					off += 2;
+					off += GameConnectUtil.Size_Of_Short;
 					repr.ms_data[i270].exp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.ms_data[i270].hp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz266 > 0 ) {
 						repr.ms_data[i270].hp_update_time = GameConnectUtil.mekeString( pDat, off, sz266 );
 						off += sz266;
 					}
 					repr.ms_data[i270].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz266 > 0 ) {
 						repr.ms_data[i270].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, sz266 );
 						off += sz266;
 					}
 					repr.ms_data[i270].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz266 > 0 ) {
 						repr.ms_data[i270].get_date = GameConnectUtil.mekeString( pDat, off, sz266 );
 						off += sz266;
 					}
 					repr.ms_data[i270].status = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				repr.present_num = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				// The present list starts only after every unit record, including its
 				// variable-length strings, has been consumed.
 				repr.make_present_data( repr.present_num );
@@ -604,42 +604,42 @@ namespace PrilaLio
 					// sz266 is reused across both lists; each length is read into it just before
 					// it is used.
 					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz266 > 0 ) {
 						repr.present_data[i285].present_box_id = GameConnectUtil.mekeString( pDat, off, sz266 );
 						off += sz266;
 					}
 					repr.present_data[i285].common_type = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					repr.present_data[i285].common_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.present_data[i285].num = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.present_data[i285].receipt_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz266 > 0 ) {
 						repr.present_data[i285].receipt_date = GameConnectUtil.mekeString( pDat, off, sz266 );
 						off += sz266;
 					}
 					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz266 > 0 ) {
 						repr.present_data[i285].limit_date = GameConnectUtil.mekeString( pDat, off, sz266 );
 						off += sz266;
 					}
 					repr.present_data[i285].type = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz266 > 0 ) {
 						repr.present_data[i285].text = GameConnectUtil.mekeString( pDat, off, sz266 );
 						off += sz266;
 					}
 				}
 				repr.balance = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				mr = true;
 			} finally {
 				if( mr == false ) {
@@ -664,10 +664,10 @@ namespace PrilaLio
 			try {
 				repr = new get_tutorial_process_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				// number is a 4-byte int, the same width update_tutorial_process_Request writes.
 				repr.number = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				mr = true;
 			} finally {
 				if( mr == false ) {
@@ -694,7 +694,7 @@ namespace PrilaLio
 			try {
 				repr = new update_tutorial_process_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				mr = true;
 			} finally {
 				if( mr == false ) {
@@ -723,26 +723,26 @@ namespace PrilaLio
 			try {
 				repr = new update_mini_game_score_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				// The bonus count is one byte. Each bonus record is a length-prefixed reward_id
 				// followed by 9 fixed bytes: 1 for common_type, 4 for common_mst_id, 4 for num.
 				// Example: a 6-byte reward_id makes a 19-byte record.
 				repr.bonus_num = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.make_bonus_item_data( repr.bonus_num );
 				for( int i297 = 0; i297 < repr.bonus_num; i297++ ) {
 					sz293 = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( sz293 > 0 ) {
 						repr.bonus_item_data[i297].reward_id = GameConnectUtil.mekeString( pDat, off, sz293 );
 						off += sz293;
 					}
 					repr.bonus_item_data[i297].common_type = GameConnectUtil.d_byte2byte( pDat, off, size );
-					off += 1;
+					off += GameConnectUtil.Size_Of_Byte;
 					repr.bonus_item_data[i297].common_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					repr.bonus_item_data[i297].num = GameConnectUtil.d_byte2int( pDat, off, size );
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 				}
 				mr = true;
 			} finally {
@@ -769,9 +769,9 @@ namespace PrilaLio
 			try {
 				repr = new get_mini_game_score_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				repr.high_score = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				mr = true;
 			} finally {
 				if( mr == false ) {
@@ -808,10 +808,10 @@ namespace PrilaLio
 			try {
 				repr = new payment_haro_coin_R();
 				repr.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				// haro_coin is read as a 4-byte int after the 1-byte result.
 				repr.haro_coin = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				mr = true;
 			} finally {
 				if( mr == false ) {

@@ -36,10 +36,10 @@ namespace PrilaLio
      				_ret = new load_all_blueprint_list_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				_ret.num = GameConnectUtil.d_byte2short( pDat, off, size );
-     				off += 2;
+     				off += GameConnectUtil.Size_Of_Short;
 
      				// Each element is a 4-byte id, a length-prefixed date, a 1-byte develop_flag,
      				// a 2-byte num and a 1-byte status. An element without a date therefore takes
@@ -48,10 +48,10 @@ namespace PrilaLio
      				for( n=0; n<_ret.num; n++ )
      				{
      					_ret.blueprint_array[n].blueprint_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
+     					off += GameConnectUtil.Size_Of_Int;
      					len = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+     					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					// A length of zero or below leaves first_get_date unassigned and does not move
@@ -64,7 +64,7 @@ namespace PrilaLio
      					_ret.blueprint_array[n].develop_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
      					off++;
      					_ret.blueprint_array[n].num = GameConnectUtil.d_byte2short( pDat, off, size );
-     					off += 2;
+     					off += GameConnectUtil.Size_Of_Short;
      					_ret.blueprint_array[n].status = GameConnectUtil.d_byte2byte( pDat, off, size );
      					off++;
      				}
@@ -119,10 +119,10 @@ namespace PrilaLio
      				_ret = new load_all_mission_state_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				_ret.num = GameConnectUtil.d_byte2short( pDat, off, size );
-     				off += 2;
+     				off += GameConnectUtil.Size_Of_Short;
 
      				// Each mission element is a 4-byte id and a 1-byte status, then an int-counted
      				// list of 4-byte condition ids, then an int-counted list of length-prefixed
@@ -131,18 +131,18 @@ namespace PrilaLio
      				for( n=0; n<_ret.num; n++ )
      				{
      					_ret.mission_save_array[n].mission_id = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
+     					off += GameConnectUtil.Size_Of_Int;
 
      					_ret.mission_save_array[n].mission_status = GameConnectUtil.d_byte2byte( pDat, off, size );
      					off++;
 
      					_ret.mission_save_array[n].sp_condition_num = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
+     					off += GameConnectUtil.Size_Of_Int;
      					// Each special condition is a fixed 4-byte int, so the count is checked
      					// with unit 4 before make_sp_condition_id sizes the array from it. A count
      					// the remaining bytes cannot hold makes the whole reply null instead of
      					// allocating for it.
-     					if( exceeds( pDat, off, _ret.mission_save_array[n].sp_condition_num, 4 ) ) {
+     					if( exceeds( pDat, off, _ret.mission_save_array[n].sp_condition_num, GameConnectUtil.Size_Of_Int ) ) {
      						return( null );
      					}
 
@@ -150,15 +150,15 @@ namespace PrilaLio
      					for( m=0; m<_ret.mission_save_array[n].sp_condition_num; m++ )
      					{
      						_ret.mission_save_array[n].sp_condition_id[m] = GameConnectUtil.d_byte2int( pDat, off, size );
-     						off += 4;
+     						off += GameConnectUtil.Size_Of_Int;
      					}
 
      					_ret.mission_save_array[n].reward_num = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
+     					off += GameConnectUtil.Size_Of_Int;
      					// Each reward takes at least its own 4-byte length prefix, so 4 is the
      					// smallest size one reward can have. This bounds reward_num before
      					// make_reward_id sizes the array.
-     					if( exceeds( pDat, off, _ret.mission_save_array[n].reward_num, 4 ) ) {
+     					if( exceeds( pDat, off, _ret.mission_save_array[n].reward_num, GameConnectUtil.Size_Of_Int ) ) {
      						return( null );
      					}
 
@@ -166,10 +166,10 @@ namespace PrilaLio
      					for( m=0; m<_ret.mission_save_array[n].reward_num; m++ )
      					{
      						len = GameConnectUtil.d_byte2int( pDat, off, size );
-     						off += 4;
+     						off += GameConnectUtil.Size_Of_Int;
      						// The length is checked against the bytes left after its own prefix,
-     						// which is why the check comes after off += 4.
-     						if( exceeds( pDat, off, len, 1 ) ) {
+     						// which is why the check comes after off moves past it.
+     						if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
      							return( null );
      						}
      						if( len > 0 ) {
@@ -182,8 +182,8 @@ namespace PrilaLio
 				// next_get_date appears once after the whole mission array, not once per element,
 				// so it must be read after the loop ends.
 				len = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
-				if( exceeds( pDat, off, len, 1 ) ) {
+				off += GameConnectUtil.Size_Of_Int;
+				if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
 					return( null );
 				}
 				if( len > 0 ) {
@@ -238,10 +238,10 @@ namespace PrilaLio
      				_ret = new get_present_list_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				_ret.num = GameConnectUtil.d_byte2short( pDat, off, size );
-     				off += 2;
+     				off += GameConnectUtil.Size_Of_Short;
 
      				// Each present element is read in this order: length-prefixed present_box_id,
      				// 1-byte common_type, 4-byte common_mst_id, 4-byte num, 1-byte receipt_flag,
@@ -252,8 +252,8 @@ namespace PrilaLio
      				{
    					/* present_box_id */
    					len = GameConnectUtil.d_byte2int( pDat, off, size );
-   					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+   					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					if( len > 0 ) {
@@ -265,18 +265,18 @@ namespace PrilaLio
      					off++;
 
    					_ret.present_data[n].common_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
+     					off += GameConnectUtil.Size_Of_Int;
 
    					_ret.present_data[n].num = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
+     					off += GameConnectUtil.Size_Of_Int;
 
    					_ret.present_data[n].receipt_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
      					off++;
 
      					/* receipt_date */
      					len = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+     					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					if( len > 0 ) {
@@ -286,8 +286,8 @@ namespace PrilaLio
 
      					/* limit_date */
      					len = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+     					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					if( len > 0 ) {
@@ -300,8 +300,8 @@ namespace PrilaLio
 
      					/* text */
      					len = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+     					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					if( len > 0 ) {
@@ -365,15 +365,15 @@ namespace PrilaLio
      				_ret = new get_present_list_limited_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				// all_num comes before num in the reply and is only stored. num alone sizes
      				// present_data and drives the loop.
      				_ret.all_num = GameConnectUtil.d_byte2short( pDat, off, size );
-     				off += 2;
+     				off += GameConnectUtil.Size_Of_Short;
 
      				_ret.num = GameConnectUtil.d_byte2short( pDat, off, size );
-     				off += 2;
+     				off += GameConnectUtil.Size_Of_Short;
 
      				// Elements are read field for field the same way as in
      				// gameConnect_get_present_list_Response.
@@ -382,8 +382,8 @@ namespace PrilaLio
      				{
    					/* present_box_id */
    					len = GameConnectUtil.d_byte2int( pDat, off, size );
-   					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+   					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					if( len > 0 ) {
@@ -395,18 +395,18 @@ namespace PrilaLio
      					off++;
 
    					_ret.present_data[n].common_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
+     					off += GameConnectUtil.Size_Of_Int;
 
    					_ret.present_data[n].num = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
+     					off += GameConnectUtil.Size_Of_Int;
 
    					_ret.present_data[n].receipt_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
      					off++;
 
      					/* receipt_date */
      					len = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+     					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					if( len > 0 ) {
@@ -416,8 +416,8 @@ namespace PrilaLio
 
      					/* limit_date */
      					len = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+     					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					if( len > 0 ) {
@@ -430,8 +430,8 @@ namespace PrilaLio
 
      					/* text */
      					len = GameConnectUtil.d_byte2int( pDat, off, size );
-     					off += 4;
-   					if( exceeds( pDat, off, len, 1 ) ) {
+     					off += GameConnectUtil.Size_Of_Int;
+   					if( exceeds( pDat, off, len, GameConnectUtil.Size_Of_Byte ) ) {
    						return( null );
    					}
    					if( len > 0 ) {
@@ -493,11 +493,11 @@ namespace PrilaLio
      				_ret = new update_present_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				// received_num is a 2-byte field right after the 1-byte result.
      				_ret.received_num = GameConnectUtil.d_byte2short( pDat, off, size );
-     				off += 2;
+     				off += GameConnectUtil.Size_Of_Short;
 
      				b_exit = true;
       			}
@@ -573,7 +573,7 @@ namespace PrilaLio
 
      				// The reply carries only the 1-byte result.
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				b_exit = true;
       			}
@@ -632,15 +632,15 @@ namespace PrilaLio
      				_ret = new disposal_ms_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				// The sell replies share one layout: a 1-byte result, a 4-byte total_amount
      				// and a 4-byte gold, 9 bytes in all.
      				_ret.total_amount = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				_ret.gold = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				b_exit = true;
       			}
@@ -698,13 +698,13 @@ namespace PrilaLio
      				_ret = new disposal_pilot_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				_ret.total_amount = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				_ret.gold = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				b_exit = true;
       			}
@@ -761,13 +761,13 @@ namespace PrilaLio
      				_ret = new disposal_ship_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				_ret.total_amount = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				_ret.gold = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				b_exit = true;
       			}
@@ -832,13 +832,13 @@ namespace PrilaLio
      				_ret = new disposal_part_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				_ret.total_amount = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				_ret.gold = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				b_exit = true;
       			}
@@ -902,13 +902,13 @@ namespace PrilaLio
      				_ret = new disposal_item_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				_ret.total_amount = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				_ret.gold = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				b_exit = true;
       			}
@@ -968,7 +968,7 @@ namespace PrilaLio
      				_ret = new save_ms_lock_flag_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				b_exit = true;
       			}
@@ -1030,7 +1030,7 @@ namespace PrilaLio
      				_ret = new save_pilot_lock_flag_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				b_exit = true;
       			}
@@ -1093,7 +1093,7 @@ namespace PrilaLio
      				_ret = new save_ship_lock_flag_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				b_exit = true;
       			}
@@ -1156,7 +1156,7 @@ namespace PrilaLio
      				_ret = new save_part_lock_flag_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				b_exit = true;
       			}
@@ -1239,15 +1239,15 @@ namespace PrilaLio
      				_ret = new disposal_list_select_R();
 
      				_ret.result = GameConnectUtil.d_byte2byte( pDat, off, size );
-     				off += 1;
+     				off += GameConnectUtil.Size_Of_Byte;
 
      				// Same 9-byte layout as the single-kind sell replies: result, then
      				// total_amount, then gold.
      				_ret.total_amount = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				_ret.gold = GameConnectUtil.d_byte2int( pDat, off, size );
-     				off += 4;
+     				off += GameConnectUtil.Size_Of_Int;
 
      				b_exit = true;
       			}

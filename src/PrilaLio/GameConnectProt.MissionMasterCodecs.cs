@@ -24,9 +24,9 @@ namespace PrilaLio
                 // The result byte is stored but not checked. The lists below are read whatever
                 // value it holds.
                 rp.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 rp.mission_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 // The list is built from the count before the loop indexes into it. A count of
                 // zero or below runs no iterations.
                 rp.make_mission_mst_list(rp.mission_num);
@@ -35,52 +35,52 @@ namespace PrilaLio
                     // Each mission record holds 51 fixed bytes up to and including the condition
                     // count, plus the lengths of name, start_date and end_date.
                     rp.mission_mst_list[i].mission_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mission_mst_list[i].mission_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                     rp.mission_mst_list[i].work = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mission_mst_list[i].area_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     // A string is a 4-byte length followed by that many bytes. A length of zero or
                     // less consumes only the prefix and leaves the field as the record was built.
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mission_mst_list[i].name = GameConnectUtil.mekeString(pDat, off, length);
                         off += length;
                     }
                     rp.mission_mst_list[i].quest_en = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mission_mst_list[i].mission_level = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mission_mst_list[i].time_limit = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mission_mst_list[i].start_date = GameConnectUtil.mekeString(pDat, off, length);
                         off += length;
                     }
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mission_mst_list[i].end_date = GameConnectUtil.mekeString(pDat, off, length);
                         off += length;
                     }
                     rp.mission_mst_list[i].map = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mission_mst_list[i].floor = GameConnectUtil.d_byte2byte(pDat, off, size);
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                     rp.mission_mst_list[i].clear_type = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mission_mst_list[i].clear_volume = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mission_mst_list[i].sp_condition_num = GameConnectUtil.d_byte2byte(pDat, off, size);
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                     // The three condition arrays share one count and are sent column by column:
                     // all ids, then all types, then all volumes, not one condition at a time. With
                     // 3 conditions that is 3 one-byte ids, 3 four-byte types and 3 four-byte
@@ -89,19 +89,19 @@ namespace PrilaLio
                     for (int j = 0; j < rp.mission_mst_list[i].sp_condition_num; j++)
                     {
                         rp.mission_mst_list[i].sp_condition_id[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mission_mst_list[i].make_sp_condition_type(rp.mission_mst_list[i].sp_condition_num);
                     for (int j = 0; j < rp.mission_mst_list[i].sp_condition_num; j++)
                     {
                         rp.mission_mst_list[i].sp_condition_type[j] = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     rp.mission_mst_list[i].make_sp_condition_volume(rp.mission_mst_list[i].sp_condition_num);
                     for (int j = 0; j < rp.mission_mst_list[i].sp_condition_num; j++)
                     {
                         rp.mission_mst_list[i].sp_condition_volume[j] = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     // Every reward group has the same layout: a short count, one ev byte per
                     // reward, then one data record per reward, with ev[j] and data[j] paired by
@@ -109,148 +109,148 @@ namespace PrilaLio
                     // byte and two ints, so 13 bytes plus the id length. Two rewards with ids of 5
                     // and 0 bytes take 2 + 2 + 18 + 13 = 35 bytes.
                     rp.mission_mst_list[i].clear_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mission_mst_list[i].make_clear_reward_ev(rp.mission_mst_list[i].clear_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].clear_reward_num; j++)
                     {
                         rp.mission_mst_list[i].clear_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mission_mst_list[i].make_clear_reward_data(rp.mission_mst_list[i].clear_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].clear_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mission_mst_list[i].clear_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mission_mst_list[i].clear_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mission_mst_list[i].clear_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mission_mst_list[i].clear_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     // Same layout as the clear rewards. Both the ev and the data array are sized
                     // from this count.
                     rp.mission_mst_list[i].lucky_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mission_mst_list[i].make_lucky_reward_ev(rp.mission_mst_list[i].lucky_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].lucky_reward_num; j++)
                     {
                         rp.mission_mst_list[i].lucky_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mission_mst_list[i].make_lucky_reward_data(rp.mission_mst_list[i].lucky_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].lucky_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mission_mst_list[i].lucky_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mission_mst_list[i].lucky_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mission_mst_list[i].lucky_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mission_mst_list[i].lucky_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     // Same layout as the other groups, with the condition id column added in
                     // front.
                     rp.mission_mst_list[i].sp_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     // Special rewards carry one extra column: a condition id byte per reward, read
                     // before the ev bytes.
                     rp.mission_mst_list[i].make_sp_reward_condition_id(rp.mission_mst_list[i].sp_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].sp_reward_num; j++)
                     {
                         rp.mission_mst_list[i].sp_reward_condition_id[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mission_mst_list[i].make_sp_reward_ev(rp.mission_mst_list[i].sp_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].sp_reward_num; j++)
                     {
                         rp.mission_mst_list[i].sp_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mission_mst_list[i].make_sp_reward_data(rp.mission_mst_list[i].sp_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].sp_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mission_mst_list[i].sp_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mission_mst_list[i].sp_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mission_mst_list[i].sp_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mission_mst_list[i].sp_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     // Same layout as the clear rewards, read after the special rewards.
                     rp.mission_mst_list[i].first_clear_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mission_mst_list[i].make_first_clear_reward_ev(rp.mission_mst_list[i].first_clear_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].first_clear_reward_num; j++)
                     {
                         rp.mission_mst_list[i].first_clear_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mission_mst_list[i].make_first_clear_reward_data(rp.mission_mst_list[i].first_clear_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].first_clear_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mission_mst_list[i].first_clear_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mission_mst_list[i].first_clear_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mission_mst_list[i].first_clear_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mission_mst_list[i].first_clear_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     // Last reward group of a mission record, with the same layout as the others.
                     rp.mission_mst_list[i].complete_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mission_mst_list[i].make_complete_reward_ev(rp.mission_mst_list[i].complete_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].complete_reward_num; j++)
                     {
                         rp.mission_mst_list[i].complete_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mission_mst_list[i].make_complete_reward_data(rp.mission_mst_list[i].complete_reward_num);
                     for (int j = 0; j < rp.mission_mst_list[i].complete_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mission_mst_list[i].complete_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mission_mst_list[i].complete_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mission_mst_list[i].complete_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mission_mst_list[i].complete_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     // additional_param closes each mission record. The next mission, or the area
                     // count, starts right after it.
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mission_mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, length);
@@ -260,16 +260,16 @@ namespace PrilaLio
                 // The area list starts right after the last mission's additional_param. It only
                 // lines up if every mission byte above was consumed.
                 rp.area_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 // An area entry is an int id and a length-prefixed name, 8 bytes plus the name
                 // length.
                 rp.make_area_mst_list(rp.area_num);
                 for (int i = 0; i < rp.area_num; i++)
                 {
                     rp.area_mst_list[i].area_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.area_mst_list[i].name = GameConnectUtil.mekeString(pDat, off, length);
@@ -279,23 +279,23 @@ namespace PrilaLio
                 // Stories follow the areas. Each is two ints and then two length-prefixed strings,
                 // outline before name.
                 rp.story_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 rp.make_story_mst_list(rp.story_num);
                 for (int i = 0; i < rp.story_num; i++)
                 {
                     rp.story_mst_list[i].area_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.story_mst_list[i].story_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.story_mst_list[i].outline = GameConnectUtil.mekeString(pDat, off, length);
                         off += length;
                     }
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.story_mst_list[i].name = GameConnectUtil.mekeString(pDat, off, length);
@@ -345,171 +345,171 @@ namespace PrilaLio
             {
                 rp = new GameConnectProt.get_all_ex_mission_master_R();
                 rp.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 rp.num = GameConnectUtil.d_byte2short(pDat, off, size);
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 rp.make_mst_list(rp.num);
                 for (int i = 0; i < rp.num; i++)
                 {
                     // Each record holds 41 fixed bytes up to and including floor, plus the lengths
                     // of name, start_date and end_date, before the first reward group.
                     rp.mst_list[i].ex_mission_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mst_list[i].work = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, length);
                         off += length;
                     }
                     rp.mst_list[i].quest_en = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mst_list[i].mission_first_level = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mst_list[i].mission_max_level = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mst_list[i].time_limit = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mst_list[i].start_date = GameConnectUtil.mekeString(pDat, off, length);
                         off += length;
                     }
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mst_list[i].end_date = GameConnectUtil.mekeString(pDat, off, length);
                         off += length;
                     }
                     rp.mst_list[i].map = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mst_list[i].floor = GameConnectUtil.d_byte2byte(pDat, off, size);
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                     // Four reward groups follow in this order: detector, defeat, mvp,
                     // participation. Each uses the short count, ev bytes and data records layout
                     // of the mission reply.
                     rp.mst_list[i].detector_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].make_detector_reward_ev(rp.mst_list[i].detector_reward_num);
                     for (int j = 0; j < rp.mst_list[i].detector_reward_num; j++)
                     {
                         rp.mst_list[i].detector_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mst_list[i].make_detector_reward_data(rp.mst_list[i].detector_reward_num);
                     for (int j = 0; j < rp.mst_list[i].detector_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mst_list[i].detector_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mst_list[i].detector_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mst_list[i].detector_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mst_list[i].detector_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     rp.mst_list[i].defeat_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].make_defeat_reward_ev(rp.mst_list[i].defeat_reward_num);
                     for (int j = 0; j < rp.mst_list[i].defeat_reward_num; j++)
                     {
                         rp.mst_list[i].defeat_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mst_list[i].make_defeat_reward_data(rp.mst_list[i].defeat_reward_num);
                     for (int j = 0; j < rp.mst_list[i].defeat_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mst_list[i].defeat_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mst_list[i].defeat_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mst_list[i].defeat_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mst_list[i].defeat_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     rp.mst_list[i].mvp_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].make_mvp_reward_ev(rp.mst_list[i].mvp_reward_num);
                     for (int j = 0; j < rp.mst_list[i].mvp_reward_num; j++)
                     {
                         rp.mst_list[i].mvp_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mst_list[i].make_mvp_reward_data(rp.mst_list[i].mvp_reward_num);
                     for (int j = 0; j < rp.mst_list[i].mvp_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mst_list[i].mvp_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mst_list[i].mvp_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mst_list[i].mvp_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mst_list[i].mvp_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     rp.mst_list[i].participation_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].make_participation_reward_ev(rp.mst_list[i].participation_reward_num);
                     for (int j = 0; j < rp.mst_list[i].participation_reward_num; j++)
                     {
                         rp.mst_list[i].participation_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mst_list[i].make_participation_reward_data(rp.mst_list[i].participation_reward_num);
                     for (int j = 0; j < rp.mst_list[i].participation_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mst_list[i].participation_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mst_list[i].participation_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mst_list[i].participation_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mst_list[i].participation_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     // The sub target block has four columns under one count: int ids,
                     // length-prefixed names, ev bytes, then reward data records. With 2 sub
                     // targets named in 3 and 4 bytes and empty reward ids, the block is 2 + 8 + 15
                     // + 2 + 26 = 53 bytes.
                     rp.mst_list[i].sub_target_reward_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].make_sub_target_id(rp.mst_list[i].sub_target_reward_num);
                     for (int j = 0; j < rp.mst_list[i].sub_target_reward_num; j++)
                     {
                         rp.mst_list[i].sub_target_id[j] = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     rp.mst_list[i].make_sub_name(rp.mst_list[i].sub_target_reward_num);
                     for (int j = 0; j < rp.mst_list[i].sub_target_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             // A zero or negative length leaves this slot as make_sub_name left it,
@@ -522,27 +522,27 @@ namespace PrilaLio
                     for (int j = 0; j < rp.mst_list[i].sub_target_reward_num; j++)
                     {
                         rp.mst_list[i].sub_target_reward_ev[j] = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                     }
                     rp.mst_list[i].make_sub_target_reward_data(rp.mst_list[i].sub_target_reward_num);
                     for (int j = 0; j < rp.mst_list[i].sub_target_reward_num; j++)
                     {
                         length = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         if (length > 0)
                         {
                             rp.mst_list[i].sub_target_reward_data[j].reward_id = GameConnectUtil.mekeString(pDat, off, length);
                             off += length;
                         }
                         rp.mst_list[i].sub_target_reward_data[j].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                        off += 1;
+                        off += GameConnectUtil.Size_Of_Byte;
                         rp.mst_list[i].sub_target_reward_data[j].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                         rp.mst_list[i].sub_target_reward_data[j].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                        off += 4;
+                        off += GameConnectUtil.Size_Of_Int;
                     }
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, length);
@@ -552,12 +552,12 @@ namespace PrilaLio
                 // The target mission ids follow the last record's additional_param and end the
                 // reply. Each is a plain int with no per-entry prefix.
                 rp.target_mission_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 rp.make_target_mission_ids(rp.target_mission_num);
                 for (int i = 0; i < rp.target_mission_num; i++)
                 {
                     rp.target_mission_ids[i] = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                 }
                 abnormalFlag = true;
             }
@@ -598,38 +598,38 @@ namespace PrilaLio
             {
                 rp = new GameConnectProt.get_all_level_master_R();
                 rp.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 rp.num = GameConnectUtil.d_byte2short(pDat, off, size);
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 rp.make_mst_list(rp.num);
                 for (int i = 0; i < rp.num; i++)
                 {
                     rp.mst_list[i].level = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].need_exp = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mst_list[i].add_act_cost = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].add_team_cost = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].add_friend_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].add_ms_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].add_pilot_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].add_ship_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].add_part_num = GameConnectUtil.d_byte2short(pDat, off, size);
-                    off += 2;
+                    off += GameConnectUtil.Size_Of_Short;
                     rp.mst_list[i].common_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-                    off += 1;
+                    off += GameConnectUtil.Size_Of_Byte;
                     rp.mst_list[i].common_mst_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     rp.mst_list[i].num = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, length);
@@ -673,25 +673,25 @@ namespace PrilaLio
             {
                 rp = new GameConnectProt.get_all_rarity_master_R();
                 rp.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-                off += 1;
+                off += GameConnectUtil.Size_Of_Byte;
                 rp.num = GameConnectUtil.d_byte2short(pDat, off, size);
-                off += 2;
+                off += GameConnectUtil.Size_Of_Short;
                 rp.make_mst_list(rp.num);
                 for (int i = 0; i < rp.num; i++)
                 {
                     rp.mst_list[i].rarity_id = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mst_list[i].name = GameConnectUtil.mekeString(pDat, off, length);
                         off += length;
                     }
                     rp.mst_list[i].level_break_rate = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     length = GameConnectUtil.d_byte2int(pDat, off, size);
-                    off += 4;
+                    off += GameConnectUtil.Size_Of_Int;
                     if (length > 0)
                     {
                         rp.mst_list[i].additional_param = GameConnectUtil.mekeString(pDat, off, length);

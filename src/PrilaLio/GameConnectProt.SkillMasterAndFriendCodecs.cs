@@ -15,58 +15,58 @@ namespace PrilaLio{
 			get_all_skill_master_R recvPacket = new get_all_skill_master_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_mst_list(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.mst_list[i].skill_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].name = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.mst_list[i].skill_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.mst_list[i].trigger_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.mst_list[i].trigger_param_num = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.mst_list[i].make_trigger_param(recvPacket.mst_list[i].trigger_param_num);
 				for (int m = 0; m < recvPacket.mst_list[i].trigger_param_num; m++) {
 					recvPacket.mst_list[i].trigger_param[m] = GameConnectUtil.d_byte2int(pDat, off, size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 				}
 				recvPacket.mst_list[i].effect_target = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.mst_list[i].effect_type = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.mst_list[i].correction_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.mst_list[i].correction_s_atk = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.mst_list[i].correction_m_atk = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.mst_list[i].correction_l_atk = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.mst_list[i].correction_x_atk = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.mst_list[i].correction_def = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.mst_list[i].correction_spd = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.mst_list[i].trigger_rate = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].comment = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].additional_param = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
@@ -102,27 +102,27 @@ namespace PrilaLio{
 			get_all_sense_master_R recvPacket = new get_all_sense_master_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_mst_list(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.mst_list[i].sense_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].name = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].comment = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].additional_param = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
@@ -158,27 +158,27 @@ namespace PrilaLio{
 			get_all_sp_skill_master_R recvPacket = new get_all_sp_skill_master_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_mst_list(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.mst_list[i].sp_skill_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].name = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].comment = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].additional_param = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
@@ -214,25 +214,25 @@ namespace PrilaLio{
 			get_all_material_type_master_R recvPacket = new get_all_material_type_master_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_mst_list(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.mst_list[i].material_type_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].name = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.mst_list[i].coefficient = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.mst_list[i].base_exp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].additional_param = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
@@ -268,23 +268,23 @@ namespace PrilaLio{
 			get_all_exp_type_master_R recvPacket = new get_all_exp_type_master_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_mst_list(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.mst_list[i].exp_type_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].name = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.mst_list[i].final_exp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].additional_param = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
@@ -320,19 +320,19 @@ namespace PrilaLio{
 			dbg_get_all_define_value_R recvPacket = new dbg_get_all_define_value_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_mst_list(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].name = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.mst_list[i].value = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
@@ -378,53 +378,53 @@ namespace PrilaLio{
 			get_user_public_R recvPacket = new get_user_public_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2int( pDat, off, size );
-			off += 4;
+			off += GameConnectUtil.Size_Of_Int;
 			recvPacket.make_user_public_array(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.user_public_array[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].nickname = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].user_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].friend_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].friend_max_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].last_login = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_ms_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.user_public_array[i].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_pilot_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 			}
 
 			delFlag = true;
@@ -456,26 +456,26 @@ namespace PrilaLio{
 			get_user_public_detail_R recvPacket = new get_user_public_detail_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			for (int i = 0; i < 1; i++) {
 				recvPacket.user_public_detail[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_detail[i].friend_status = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.user_public_detail[i].cost = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_detail[i].ms_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_detail[i].ms_max_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_detail[i].pilot_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_detail[i].pilot_max_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_detail[i].kills = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_detail[i].bg_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 			}
 
 			delFlag = true;
@@ -507,53 +507,53 @@ namespace PrilaLio{
 			get_friend_list_R recvPacket = new get_friend_list_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_user_public_array(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.user_public_array[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].nickname = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].user_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].friend_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].friend_max_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].last_login = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_ms_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.user_public_array[i].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_pilot_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 			}
 
 			delFlag = true;
@@ -585,59 +585,59 @@ namespace PrilaLio{
 			get_friend_receive_list_R recvPacket = new get_friend_receive_list_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_user_public_array(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.user_public_array[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].nickname = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].user_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].friend_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].friend_max_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].last_login = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_ms_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.user_public_array[i].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_pilot_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 			}
 
 			recvPacket.make_time_array(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.time_array[i] = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
@@ -673,59 +673,59 @@ namespace PrilaLio{
 			get_friend_send_list_R recvPacket = new get_friend_send_list_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 			recvPacket.num = GameConnectUtil.d_byte2short(pDat, off, size);
-			off += 2;
+			off += GameConnectUtil.Size_Of_Short;
 			recvPacket.make_user_public_array(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				recvPacket.user_public_array[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].nickname = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].user_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].friend_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].friend_max_num = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].last_login = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.user_public_array[i].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
 				}
 				recvPacket.user_public_array[i].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_ms_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 				recvPacket.user_public_array[i].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				recvPacket.user_public_array[i].ace_pilot_level = GameConnectUtil.d_byte2short(pDat, off, size);
-				off += 2;
+				off += GameConnectUtil.Size_Of_Short;
 				recvPacket.user_public_array[i].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte(pDat, off, size);
-				off += 1;
+				off += GameConnectUtil.Size_Of_Byte;
 			}
 
 			recvPacket.make_time_array(recvPacket.num);
 			for (i = 0; i < recvPacket.num; i++) {
 				inSize = GameConnectUtil.d_byte2int( pDat, off, size );
-				off += 4;
+				off += GameConnectUtil.Size_Of_Int;
 				if(inSize > 0) {
 					recvPacket.time_array[i] = GameConnectUtil.mekeString( pDat, off, inSize );
 					off += inSize;
@@ -761,7 +761,7 @@ namespace PrilaLio{
 			friend_accept_R recvPacket = new friend_accept_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 
 			delFlag = true;
 			return recvPacket;
@@ -792,7 +792,7 @@ namespace PrilaLio{
 			friend_reject_R recvPacket = new friend_reject_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 
 			delFlag = true;
 			return recvPacket;
@@ -823,7 +823,7 @@ namespace PrilaLio{
 			friend_offer_R recvPacket = new friend_offer_R();
 
 			recvPacket.result = GameConnectUtil.d_byte2byte(pDat, off, size);
-			off += 1;
+			off += GameConnectUtil.Size_Of_Byte;
 
 			delFlag = true;
 			return recvPacket;

@@ -24,7 +24,7 @@ namespace PrilaLio
 				_Dat.result = GameConnectUtil.d_byte2byte(pDat,off,size);
 				// The result byte comes first in every response; a non-success value does not stop
 				// parsing here, so the rest of the body is still read as laid out.
-				off +=1;
+				off += GameConnectUtil.Size_Of_Byte;
 				// A single save block. No make_ call runs for save_data or player_data here, so
 				// index 0 must already exist on the freshly constructed object before this loop
 				// touches it.
@@ -34,10 +34,10 @@ namespace PrilaLio
 					{
 						//save_data[_s0].player_data[_s1].user_id:1<PxUint32> 
 						_Dat.save_data[_s0].player_data[_s1].user_id = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						// A zero or negative length consumes only the 4-byte prefix and leaves the
 						// field at whatever the constructor gave it, so an empty string on the
 						// wire is not turned into an empty string here.
@@ -48,22 +48,22 @@ namespace PrilaLio
 						}
 						//save_data[_s0].player_data[_s1].user_level:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].user_level = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].player_data[_s1].user_level_current_exp:1<PxUint32> 
 						_Dat.save_data[_s0].player_data[_s1].user_level_current_exp = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].player_data[_s1].user_level_next_exp:1<PxUint32> 
 						_Dat.save_data[_s0].player_data[_s1].user_level_next_exp = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].player_data[_s1].user_level_prev_exp:1<PxUint32> 
 						_Dat.save_data[_s0].player_data[_s1].user_level_prev_exp = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].player_data[_s1].quest_en:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].quest_en = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].player_data[_s1].quest_en_update_time:45<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].player_data[_s1].quest_en_update_time = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -71,44 +71,44 @@ namespace PrilaLio
 						}
 						//save_data[_s0].player_data[_s1].quest_en_max:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].quest_en_max = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].player_data[_s1].party_cost_max:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].party_cost_max = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].player_data[_s1].haro_coin:1<PxUint32> 
 						_Dat.save_data[_s0].player_data[_s1].haro_coin = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].player_data[_s1].gold:1<PxUint32> 
 						_Dat.save_data[_s0].player_data[_s1].gold = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].player_data[_s1].friend_point:1<PxUint32> 
 						_Dat.save_data[_s0].player_data[_s1].friend_point = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].player_data[_s1].team_active_no:1<PxUint8> 
 						_Dat.save_data[_s0].player_data[_s1].team_active_no = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 						//save_data[_s0].player_data[_s1].bg_id:1<PxUint32> 
 						_Dat.save_data[_s0].player_data[_s1].bg_id = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].player_data[_s1].ms_max_num:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].ms_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].player_data[_s1].pilot_max_num:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].pilot_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].player_data[_s1].ship_max_num:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].ship_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].player_data[_s1].part_max_num:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].part_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].player_data[_s1].friend_max_num:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].friend_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 					}
 					//save_data[_s0].ms_num:2<PxUint16> 
 					_Dat.save_data[_s0].ms_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					// The array is sized from the count before the loop fills it, so the loop
 					// index never goes beyond what was allocated.
 					_Dat.save_data[_s0].make_ms_save_array(_Dat.save_data[_s0].ms_num);
@@ -116,7 +116,7 @@ namespace PrilaLio
 					{
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].ms_save_array[_s1].user_ms_id:48<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].ms_save_array[_s1].user_ms_id = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -124,22 +124,22 @@ namespace PrilaLio
 						}
 						//save_data[_s0].ms_save_array[_s1].ms_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].ms_save_array[_s1].ms_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].ms_save_array[_s1].level:2<PxUint16> 
 						_Dat.save_data[_s0].ms_save_array[_s1].level = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].ms_save_array[_s1].level_cap:2<PxUint16> 
 						_Dat.save_data[_s0].ms_save_array[_s1].level_cap = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].ms_save_array[_s1].exp:1<PxUint32> 
 						_Dat.save_data[_s0].ms_save_array[_s1].exp = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].ms_save_array[_s1].hp:1<PxUint32> 
 						_Dat.save_data[_s0].ms_save_array[_s1].hp = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].ms_save_array[_s1].hp_update_time:45<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].ms_save_array[_s1].hp_update_time = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -147,10 +147,10 @@ namespace PrilaLio
 						}
 						//save_data[_s0].ms_save_array[_s1].max_hp:1<PxUint32> 
 						_Dat.save_data[_s0].ms_save_array[_s1].max_hp = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].ms_save_array[_s1].max_hp_estimated_time:45<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].ms_save_array[_s1].max_hp_estimated_time = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -158,10 +158,10 @@ namespace PrilaLio
 						}
 						//save_data[_s0].ms_save_array[_s1].lock_flag:1<PxUint8> 
 						_Dat.save_data[_s0].ms_save_array[_s1].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].ms_save_array[_s1].get_date:45<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].ms_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -169,17 +169,17 @@ namespace PrilaLio
 						}
 						//save_data[_s0].ms_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].ms_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 					}
 					//save_data[_s0].pilot_num:2<PxUint16> 
 					_Dat.save_data[_s0].pilot_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					_Dat.save_data[_s0].make_pilot_save_array(_Dat.save_data[_s0].pilot_num);
 					for (int _s1 = 0 ; _s1 < _Dat.save_data[_s0].pilot_num ; _s1 ++)
 					{
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].pilot_save_array[_s1].user_pilot_id:48<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].pilot_save_array[_s1].user_pilot_id = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -187,22 +187,22 @@ namespace PrilaLio
 						}
 						//save_data[_s0].pilot_save_array[_s1].pilot_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].pilot_save_array[_s1].pilot_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].pilot_save_array[_s1].level:2<PxUint16> 
 						_Dat.save_data[_s0].pilot_save_array[_s1].level = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].pilot_save_array[_s1].level_cap:2<PxUint16> 
 						_Dat.save_data[_s0].pilot_save_array[_s1].level_cap = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].pilot_save_array[_s1].exp:1<PxUint32> 
 						_Dat.save_data[_s0].pilot_save_array[_s1].exp = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].pilot_save_array[_s1].lock_flag:1<PxUint8> 
 						_Dat.save_data[_s0].pilot_save_array[_s1].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].pilot_save_array[_s1].get_date:45<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].pilot_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -210,17 +210,17 @@ namespace PrilaLio
 						}
 						//save_data[_s0].pilot_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].pilot_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 					}
 					//save_data[_s0].ship_num:2<PxUint16> 
 					_Dat.save_data[_s0].ship_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					_Dat.save_data[_s0].make_ship_save_array(_Dat.save_data[_s0].ship_num);
 					for (int _s1 = 0 ; _s1 < _Dat.save_data[_s0].ship_num ; _s1 ++)
 					{
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].ship_save_array[_s1].user_ship_id:48<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].ship_save_array[_s1].user_ship_id = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -228,22 +228,22 @@ namespace PrilaLio
 						}
 						//save_data[_s0].ship_save_array[_s1].ship_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].ship_save_array[_s1].ship_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].ship_save_array[_s1].level:2<PxUint16> 
 						_Dat.save_data[_s0].ship_save_array[_s1].level = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].ship_save_array[_s1].level_cap:2<PxUint16> 
 						_Dat.save_data[_s0].ship_save_array[_s1].level_cap = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].ship_save_array[_s1].exp:1<PxUint32> 
 						_Dat.save_data[_s0].ship_save_array[_s1].exp = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].ship_save_array[_s1].lock_flag:1<PxUint8> 
 						_Dat.save_data[_s0].ship_save_array[_s1].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].ship_save_array[_s1].get_date:45<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].ship_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -251,26 +251,26 @@ namespace PrilaLio
 						}
 						//save_data[_s0].ship_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].ship_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 					}
 					//save_data[_s0].part_num:2<PxUint16> 
 					_Dat.save_data[_s0].part_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					_Dat.save_data[_s0].make_part_save_array(_Dat.save_data[_s0].part_num);
 					for (int _s1 = 0 ; _s1 < _Dat.save_data[_s0].part_num ; _s1 ++)
 					{
 						//save_data[_s0].part_save_array[_s1].part_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].part_save_array[_s1].part_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].part_save_array[_s1].num:2<PxUint16> 
 						_Dat.save_data[_s0].part_save_array[_s1].num = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].part_save_array[_s1].lock_flag:1<PxUint8> 
 						_Dat.save_data[_s0].part_save_array[_s1].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].part_save_array[_s1].first_get_date:45<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].part_save_array[_s1].first_get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -278,39 +278,39 @@ namespace PrilaLio
 						}
 						//save_data[_s0].part_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].part_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 					}
 					//save_data[_s0].item_num:2<PxUint16> 
 					_Dat.save_data[_s0].item_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					_Dat.save_data[_s0].make_item_save_array(_Dat.save_data[_s0].item_num);
 					for (int _s1 = 0 ; _s1 < _Dat.save_data[_s0].item_num ; _s1 ++)
 					{
 						//save_data[_s0].item_save_array[_s1].common_type:1<PxUint32> 
 						_Dat.save_data[_s0].item_save_array[_s1].common_type = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].item_save_array[_s1].item_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].item_save_array[_s1].item_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//save_data[_s0].item_save_array[_s1].num:2<PxUint16> 
 						_Dat.save_data[_s0].item_save_array[_s1].num = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].item_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].item_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 					}
 					//save_data[_s0].blueprint_num:2<PxUint16> 
 					_Dat.save_data[_s0].blueprint_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					_Dat.save_data[_s0].make_blueprint_save_array(_Dat.save_data[_s0].blueprint_num);
 					for (int _s1 = 0 ; _s1 < _Dat.save_data[_s0].blueprint_num ; _s1 ++)
 					{
 						//save_data[_s0].blueprint_save_array[_s1].blueprint_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].blueprint_save_array[_s1].blueprint_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//save_data[_s0].blueprint_save_array[_s1].first_get_date:45<PxPstr8>-Varbit  
 							_Dat.save_data[_s0].blueprint_save_array[_s1].first_get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -318,17 +318,17 @@ namespace PrilaLio
 						}
 						//save_data[_s0].blueprint_save_array[_s1].develop_flag:1<PxInt8> 
 						_Dat.save_data[_s0].blueprint_save_array[_s1].develop_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 						//save_data[_s0].blueprint_save_array[_s1].num:2<PxUint16> 
 						_Dat.save_data[_s0].blueprint_save_array[_s1].num = GameConnectUtil.d_byte2short(pDat,off,size);
-						off +=2;
+						off += GameConnectUtil.Size_Of_Short;
 						//save_data[_s0].blueprint_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].blueprint_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 					}
 					//save_data[_s0].team_num:2<PxUint16> 
 					_Dat.save_data[_s0].team_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					_Dat.save_data[_s0].make_team_data(_Dat.save_data[_s0].team_num);
 					// Each team has a fixed shape: 3 unit ids, 3 pilot ids, one ship id, 12
 					// support unit ids and 12 support pilot ids, always in that order. With every
@@ -337,14 +337,14 @@ namespace PrilaLio
 					{
 						//save_data[_s0].team_data[_s1].team_index:1<PxUint8> 
 						_Dat.save_data[_s0].team_data[_s1].team_index = GameConnectUtil.d_byte2byte(pDat,off,size);
-						off +=1;
+						off += GameConnectUtil.Size_Of_Byte;
 						// The slot counts 3 and 12 are fixed in the format rather than sent, so
 						// they must match the array sizes the team entry allocates.
 						for (int _s2 = 0 ; _s2 < 3 ; _s2 ++)
 						{
 							//PStr Size
 							_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-							off += 4;
+							off += GameConnectUtil.Size_Of_Int;
 							if( _work1 > 0 ) {
 								//save_data[_s0].team_data[_s1].user_ms_ids[_s2]:48<PxPstr8>-Varbit  
 								_Dat.save_data[_s0].team_data[_s1].user_ms_ids[_s2] = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -355,7 +355,7 @@ namespace PrilaLio
 						{
 							//PStr Size
 							_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-							off += 4;
+							off += GameConnectUtil.Size_Of_Int;
 							if( _work1 > 0 ) {
 								//save_data[_s0].team_data[_s1].user_pilot_ids[_s2]:48<PxPstr8>-Varbit  
 								_Dat.save_data[_s0].team_data[_s1].user_pilot_ids[_s2] = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -364,7 +364,7 @@ namespace PrilaLio
 						}
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						// The ship slot is a single string, not an array, even though the field
 						// name is plural.
 						if( _work1 > 0 ) {
@@ -376,7 +376,7 @@ namespace PrilaLio
 						{
 							//PStr Size
 							_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-							off += 4;
+							off += GameConnectUtil.Size_Of_Int;
 							if( _work1 > 0 ) {
 								//save_data[_s0].team_data[_s1].support_user_ms_ids[_s2]:48<PxPstr8>-Varbit  
 								_Dat.save_data[_s0].team_data[_s1].support_user_ms_ids[_s2] = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -387,7 +387,7 @@ namespace PrilaLio
 						{
 							//PStr Size
 							_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-							off += 4;
+							off += GameConnectUtil.Size_Of_Int;
 							if( _work1 > 0 ) {
 								//save_data[_s0].team_data[_s1].support_user_pilot_ids[_s2]:48<PxPstr8>-Varbit  
 								_Dat.save_data[_s0].team_data[_s1].support_user_pilot_ids[_s2] = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -441,17 +441,17 @@ namespace PrilaLio
 				_Dat = new load_user_info_R();
 				//result:1<PxInt8> 
 				_Dat.result = GameConnectUtil.d_byte2byte(pDat,off,size);
-				off +=1;
+				off += GameConnectUtil.Size_Of_Byte;
 				// A single profile block. info_data[0] is not created here, so it must already
 				// exist on the new response object.
 				for (int _s0 = 0 ; _s0 < 1 ; _s0 ++)
 				{
 					//info_data[_s0].user_id:1<PxUint32> 
 					_Dat.info_data[_s0].user_id = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//info_data[_s0].nickname:17<PxPstr8>-Varbit  
 						_Dat.info_data[_s0].nickname = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -459,22 +459,22 @@ namespace PrilaLio
 					}
 					//info_data[_s0].user_level:2<PxUint16> 
 					_Dat.info_data[_s0].user_level = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//info_data[_s0].user_level_current_exp:1<PxUint32> 
 					_Dat.info_data[_s0].user_level_current_exp = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//info_data[_s0].user_level_next_exp:1<PxUint32> 
 					_Dat.info_data[_s0].user_level_next_exp = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//info_data[_s0].user_level_prev_exp:1<PxUint32> 
 					_Dat.info_data[_s0].user_level_prev_exp = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//info_data[_s0].quest_en:2<PxUint16> 
 					_Dat.info_data[_s0].quest_en = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//info_data[_s0].quest_en_update_time:45<PxPstr8>-Varbit  
 						_Dat.info_data[_s0].quest_en_update_time = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -482,40 +482,40 @@ namespace PrilaLio
 					}
 					//info_data[_s0].quest_en_max:2<PxUint16> 
 					_Dat.info_data[_s0].quest_en_max = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//info_data[_s0].party_cost_max:2<PxUint16> 
 					_Dat.info_data[_s0].party_cost_max = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//info_data[_s0].haro_coin:1<PxUint32> 
 					_Dat.info_data[_s0].haro_coin = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//info_data[_s0].gold:1<PxUint32> 
 					_Dat.info_data[_s0].gold = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//info_data[_s0].friend_point:1<PxUint32> 
 					_Dat.info_data[_s0].friend_point = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//info_data[_s0].team_active_no:1<PxUint8> 
 					_Dat.info_data[_s0].team_active_no = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 					//info_data[_s0].bg_id:1<PxUint32> 
 					_Dat.info_data[_s0].bg_id = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//info_data[_s0].ms_max_num:2<PxUint16> 
 					_Dat.info_data[_s0].ms_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//info_data[_s0].pilot_max_num:2<PxUint16> 
 					_Dat.info_data[_s0].pilot_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//info_data[_s0].ship_max_num:2<PxUint16> 
 					_Dat.info_data[_s0].ship_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//info_data[_s0].part_max_num:2<PxUint16> 
 					_Dat.info_data[_s0].part_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//info_data[_s0].friend_max_num:2<PxUint16> 
 					_Dat.info_data[_s0].friend_max_num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 				}
 				// Set only once the whole profile has been read.
 				_Comp = true;
@@ -555,10 +555,10 @@ namespace PrilaLio
 				_Dat = new load_all_ms_list_R();
 				//result:1<PxInt8> 
 				_Dat.result = GameConnectUtil.d_byte2byte(pDat,off,size);
-				off +=1;
+				off += GameConnectUtil.Size_Of_Byte;
 				//num:2<PxUint16> 
 				_Dat.num = GameConnectUtil.d_byte2short(pDat,off,size);
-				off +=2;
+				off += GameConnectUtil.Size_Of_Short;
 				// The array is sized from the count just read. A count of 0 gives an empty list
 				// and a successful read.
 				_Dat.make_ms_array(_Dat.num);
@@ -566,7 +566,7 @@ namespace PrilaLio
 				{
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//ms_array[_s0].user_ms_id:48<PxPstr8>-Varbit  
 						_Dat.ms_array[_s0].user_ms_id = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -574,22 +574,22 @@ namespace PrilaLio
 					}
 					//ms_array[_s0].ms_mst_id:1<PxUint32> 
 					_Dat.ms_array[_s0].ms_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//ms_array[_s0].level:2<PxUint16> 
 					_Dat.ms_array[_s0].level = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//ms_array[_s0].level_cap:2<PxUint16> 
 					_Dat.ms_array[_s0].level_cap = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//ms_array[_s0].exp:1<PxUint32> 
 					_Dat.ms_array[_s0].exp = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//ms_array[_s0].hp:1<PxUint32> 
 					_Dat.ms_array[_s0].hp = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//ms_array[_s0].hp_update_time:45<PxPstr8>-Varbit  
 						_Dat.ms_array[_s0].hp_update_time = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -597,10 +597,10 @@ namespace PrilaLio
 					}
 					//ms_array[_s0].max_hp:1<PxUint32> 
 					_Dat.ms_array[_s0].max_hp = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//ms_array[_s0].max_hp_estimated_time:45<PxPstr8>-Varbit  
 						_Dat.ms_array[_s0].max_hp_estimated_time = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -608,10 +608,10 @@ namespace PrilaLio
 					}
 					//ms_array[_s0].lock_flag:1<PxUint8> 
 					_Dat.ms_array[_s0].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//ms_array[_s0].get_date:45<PxPstr8>-Varbit  
 						_Dat.ms_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -619,7 +619,7 @@ namespace PrilaLio
 					}
 					//ms_array[_s0].status:1<PxUint8> 
 					_Dat.ms_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				_Comp = true;
 			}
@@ -654,16 +654,16 @@ namespace PrilaLio
 				_Dat = new load_all_pilot_list_R();
 				//result:1<PxInt8> 
 				_Dat.result = GameConnectUtil.d_byte2byte(pDat,off,size);
-				off +=1;
+				off += GameConnectUtil.Size_Of_Byte;
 				//num:2<PxUint16> 
 				_Dat.num = GameConnectUtil.d_byte2short(pDat,off,size);
-				off +=2;
+				off += GameConnectUtil.Size_Of_Short;
 				_Dat.make_pilot_array(_Dat.num);
 				for (int _s0 = 0 ; _s0 < _Dat.num ; _s0 ++)
 				{
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//pilot_array[_s0].user_pilot_id:48<PxPstr8>-Varbit  
 						_Dat.pilot_array[_s0].user_pilot_id = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -671,22 +671,22 @@ namespace PrilaLio
 					}
 					//pilot_array[_s0].pilot_mst_id:1<PxUint32> 
 					_Dat.pilot_array[_s0].pilot_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//pilot_array[_s0].level:2<PxUint16> 
 					_Dat.pilot_array[_s0].level = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//pilot_array[_s0].level_cap:2<PxUint16> 
 					_Dat.pilot_array[_s0].level_cap = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//pilot_array[_s0].exp:1<PxUint32> 
 					_Dat.pilot_array[_s0].exp = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//pilot_array[_s0].lock_flag:1<PxUint8> 
 					_Dat.pilot_array[_s0].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//pilot_array[_s0].get_date:45<PxPstr8>-Varbit  
 						_Dat.pilot_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -694,7 +694,7 @@ namespace PrilaLio
 					}
 					//pilot_array[_s0].status:1<PxUint8> 
 					_Dat.pilot_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				_Comp = true;
 			}
@@ -730,16 +730,16 @@ namespace PrilaLio
 				_Dat = new load_all_ship_list_R();
 				//result:1<PxInt8> 
 				_Dat.result = GameConnectUtil.d_byte2byte(pDat,off,size);
-				off +=1;
+				off += GameConnectUtil.Size_Of_Byte;
 				//num:2<PxUint16> 
 				_Dat.num = GameConnectUtil.d_byte2short(pDat,off,size);
-				off +=2;
+				off += GameConnectUtil.Size_Of_Short;
 				_Dat.make_ship_array(_Dat.num);
 				for (int _s0 = 0 ; _s0 < _Dat.num ; _s0 ++)
 				{
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//ship_array[_s0].user_ship_id:48<PxPstr8>-Varbit  
 						_Dat.ship_array[_s0].user_ship_id = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -747,22 +747,22 @@ namespace PrilaLio
 					}
 					//ship_array[_s0].ship_mst_id:1<PxUint32> 
 					_Dat.ship_array[_s0].ship_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//ship_array[_s0].level:2<PxUint16> 
 					_Dat.ship_array[_s0].level = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//ship_array[_s0].level_cap:2<PxUint16> 
 					_Dat.ship_array[_s0].level_cap = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//ship_array[_s0].exp:1<PxUint32> 
 					_Dat.ship_array[_s0].exp = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//ship_array[_s0].lock_flag:1<PxUint8> 
 					_Dat.ship_array[_s0].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//ship_array[_s0].get_date:45<PxPstr8>-Varbit  
 						_Dat.ship_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -770,7 +770,7 @@ namespace PrilaLio
 					}
 					//ship_array[_s0].status:1<PxUint8> 
 					_Dat.ship_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				_Comp = true;
 			}
@@ -805,25 +805,25 @@ namespace PrilaLio
 				_Dat = new load_all_part_list_R();
 				//result:1<PxInt8> 
 				_Dat.result = GameConnectUtil.d_byte2byte(pDat,off,size);
-				off +=1;
+				off += GameConnectUtil.Size_Of_Byte;
 				//num:2<PxUint16> 
 				_Dat.num = GameConnectUtil.d_byte2short(pDat,off,size);
-				off +=2;
+				off += GameConnectUtil.Size_Of_Short;
 				_Dat.make_part_array(_Dat.num);
 				for (int _s0 = 0 ; _s0 < _Dat.num ; _s0 ++)
 				{
 					//part_array[_s0].part_mst_id:1<PxUint32> 
 					_Dat.part_array[_s0].part_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//part_array[_s0].num:2<PxUint16> 
 					_Dat.part_array[_s0].num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//part_array[_s0].lock_flag:1<PxUint8> 
 					_Dat.part_array[_s0].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//part_array[_s0].first_get_date:45<PxPstr8>-Varbit  
 						_Dat.part_array[_s0].first_get_date = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -831,7 +831,7 @@ namespace PrilaLio
 					}
 					//part_array[_s0].status:1<PxUint8> 
 					_Dat.part_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				_Comp = true;
 			}
@@ -865,10 +865,10 @@ namespace PrilaLio
 				_Dat = new load_all_item_list_R();
 				//result:1<PxInt8> 
 				_Dat.result = GameConnectUtil.d_byte2byte(pDat,off,size);
-				off +=1;
+				off += GameConnectUtil.Size_Of_Byte;
 				//num:2<PxUint16> 
 				_Dat.num = GameConnectUtil.d_byte2short(pDat,off,size);
-				off +=2;
+				off += GameConnectUtil.Size_Of_Short;
 				// Every entry has a fixed 11-byte size, so the body is 3 + 11 * num bytes. For
 				// example, 4 items take 47 bytes.
 				_Dat.make_item_array(_Dat.num);
@@ -876,16 +876,16 @@ namespace PrilaLio
 				{
 					//item_array[_s0].common_type:1<PxUint32> 
 					_Dat.item_array[_s0].common_type = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//item_array[_s0].item_mst_id:1<PxUint32> 
 					_Dat.item_array[_s0].item_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					//item_array[_s0].num:2<PxUint16> 
 					_Dat.item_array[_s0].num = GameConnectUtil.d_byte2short(pDat,off,size);
-					off +=2;
+					off += GameConnectUtil.Size_Of_Short;
 					//item_array[_s0].status:1<PxUint8> 
 					_Dat.item_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 				}
 				_Comp = true;
 			}
@@ -921,23 +921,23 @@ namespace PrilaLio
 				_Dat = new load_team_R();
 				//result:1<PxInt8> 
 				_Dat.result = GameConnectUtil.d_byte2byte(pDat,off,size);
-				off +=1;
+				off += GameConnectUtil.Size_Of_Byte;
 				//num:2<PxUint16> 
 				_Dat.num = GameConnectUtil.d_byte2short(pDat,off,size);
-				off +=2;
+				off += GameConnectUtil.Size_Of_Short;
 				_Dat.make_team_array(_Dat.num);
 				for (int _s0 = 0 ; _s0 < _Dat.num ; _s0 ++)
 				{
 					//team_array[_s0].team_index:1<PxUint8> 
 					_Dat.team_array[_s0].team_index = GameConnectUtil.d_byte2byte(pDat,off,size);
-					off +=1;
+					off += GameConnectUtil.Size_Of_Byte;
 					// Slot loops run a fixed number of times whatever num is; only the outer loop
 					// depends on the count sent.
 					for (int _s1 = 0 ; _s1 < 3 ; _s1 ++)
 					{
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//team_array[_s0].user_ms_ids[_s1]:48<PxPstr8>-Varbit  
 							_Dat.team_array[_s0].user_ms_ids[_s1] = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -948,7 +948,7 @@ namespace PrilaLio
 					{
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//team_array[_s0].user_pilot_ids[_s1]:48<PxPstr8>-Varbit  
 							_Dat.team_array[_s0].user_pilot_ids[_s1] = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -957,7 +957,7 @@ namespace PrilaLio
 					}
 					//PStr Size
 					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-					off += 4;
+					off += GameConnectUtil.Size_Of_Int;
 					if( _work1 > 0 ) {
 						//team_array[_s0].user_ship_ids:48<PxPstr8>-Varbit  
 						_Dat.team_array[_s0].user_ship_ids = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -967,7 +967,7 @@ namespace PrilaLio
 					{
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//team_array[_s0].support_user_ms_ids[_s1]:48<PxPstr8>-Varbit  
 							_Dat.team_array[_s0].support_user_ms_ids[_s1] = GameConnectUtil.mekeString(pDat,off,_work1);
@@ -978,7 +978,7 @@ namespace PrilaLio
 					{
 						//PStr Size
 						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
-						off += 4;
+						off += GameConnectUtil.Size_Of_Int;
 						if( _work1 > 0 ) {
 							//team_array[_s0].support_user_pilot_ids[_s1]:48<PxPstr8>-Varbit  
 							_Dat.team_array[_s0].support_user_pilot_ids[_s1] = GameConnectUtil.mekeString(pDat,off,_work1);
