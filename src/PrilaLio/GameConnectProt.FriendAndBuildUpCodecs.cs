@@ -99,7 +99,7 @@ namespace PrilaLio
 		/// </summary>
 		public static GameConnect.PelderixProtocolBase gameConnect_search_friend_name_Response( byte[] pDat, int off, int size ) {
 			bool mr = false;
-			int sz78;
+			int len;
 			search_friend_name_R repr = null;
 			try {
 				repr = new search_friend_name_R();
@@ -110,51 +110,51 @@ namespace PrilaLio
 				// The array must exist before the loop fills it by index; a count of zero skips
 				// the loop.
 				repr.make_user_public_array( repr.num );
-				for( int i179 = 0; i179 < repr.num; i179++ ) {
-					repr.user_public_array[i179].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < repr.num; i++ ) {
+					repr.user_public_array[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
 					// A string is a 4-byte length then its bytes. A length of 0 or less reads no
 					// bytes and leaves the field at its default, so only the 4 prefix bytes are
 					// consumed.
-					sz78 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz78 > 0 ) {
-						repr.user_public_array[i179].nickname = GameConnectUtil.mekeString( pDat, off, sz78 );
-						off += sz78;
+					if( len > 0 ) {
+						repr.user_public_array[i].nickname = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.user_public_array[i179].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.user_public_array[i179].friend_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].friend_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.user_public_array[i179].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					sz78 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz78 > 0 ) {
-						repr.user_public_array[i179].last_login = GameConnectUtil.mekeString( pDat, off, sz78 );
-						off += sz78;
+					if( len > 0 ) {
+						repr.user_public_array[i].last_login = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.user_public_array[i179].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.user_public_array[i].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.user_public_array[i179].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.user_public_array[i].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					sz78 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz78 > 0 ) {
-						repr.user_public_array[i179].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, sz78 );
-						off += sz78;
+					if( len > 0 ) {
+						repr.user_public_array[i].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.user_public_array[i179].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.user_public_array[i].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.user_public_array[i179].ace_ms_level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].ace_ms_level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.user_public_array[i179].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.user_public_array[i].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					repr.user_public_array[i179].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.user_public_array[i].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.user_public_array[i179].ace_pilot_level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].ace_pilot_level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.user_public_array[i179].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.user_public_array[i].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
 				}
 				mr = true;
@@ -183,7 +183,7 @@ namespace PrilaLio
 		/// </summary>
 		public static GameConnect.PelderixProtocolBase gameConnect_search_friend_level_Response( byte[] pDat, int off, int size ) {
 			bool mr = false;
-			int sz92;
+			int len;
 			search_friend_level_R repr = null;
 			try {
 				repr = new search_friend_level_R();
@@ -192,48 +192,48 @@ namespace PrilaLio
 				repr.num = GameConnectUtil.d_byte2short( pDat, off, size );
 				off += GameConnectUtil.Size_Of_Short;
 				repr.make_user_public_array( repr.num );
-				for( int i193 = 0; i193 < repr.num; i193++ ) {
-					repr.user_public_array[i193].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < repr.num; i++ ) {
+					repr.user_public_array[i].user_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					sz92 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz92 > 0 ) {
-						repr.user_public_array[i193].nickname = GameConnectUtil.mekeString( pDat, off, sz92 );
-						off += sz92;
+					if( len > 0 ) {
+						repr.user_public_array[i].nickname = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.user_public_array[i193].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].user_level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.user_public_array[i193].friend_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].friend_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.user_public_array[i193].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].friend_max_num = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					sz92 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz92 > 0 ) {
-						repr.user_public_array[i193].last_login = GameConnectUtil.mekeString( pDat, off, sz92 );
-						off += sz92;
+					if( len > 0 ) {
+						repr.user_public_array[i].last_login = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.user_public_array[i193].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.user_public_array[i].ace_ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.user_public_array[i193].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.user_public_array[i].ace_ms_hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					sz92 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz92 > 0 ) {
-						repr.user_public_array[i193].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, sz92 );
-						off += sz92;
+					if( len > 0 ) {
+						repr.user_public_array[i].ace_ms_hp_update_date = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.user_public_array[i193].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.user_public_array[i].ace_ms_max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.user_public_array[i193].ace_ms_level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].ace_ms_level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.user_public_array[i193].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.user_public_array[i].ace_ms_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					repr.user_public_array[i193].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.user_public_array[i].ace_pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.user_public_array[i193].ace_pilot_level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.user_public_array[i].ace_pilot_level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.user_public_array[i193].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.user_public_array[i].ace_pilot_level_break_cnt = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
 				}
 				mr = true;
@@ -262,7 +262,7 @@ namespace PrilaLio
 		/// </summary>
 		public static GameConnect.PelderixProtocolBase gameConnect_get_greeding_list_Response( byte[] pDat, int off, int size ) {
 			bool mr = false;
-			int sz107;
+			int len;
 			get_greeding_list_R repr = null;
 			try {
 				repr = new get_greeding_list_R();
@@ -271,28 +271,28 @@ namespace PrilaLio
 				repr.num = GameConnectUtil.d_byte2short( pDat, off, size );
 				off += GameConnectUtil.Size_Of_Short;
 				repr.make_friend_id( repr.num );
-				for( int i207 = 0; i207 < repr.num; i207++ ) {
-					repr.friend_id[i207] = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < repr.num; i++ ) {
+					repr.friend_id[i] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
 				}
 				// Each column reuses num from the header, so all four arrays have the same length.
 				repr.make_ms_mst_id( repr.num );
-				for( int i210 = 0; i210 < repr.num; i210++ ) {
-					repr.ms_mst_id[i210] = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < repr.num; i++ ) {
+					repr.ms_mst_id[i] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
 				}
 				repr.make_greedings( repr.num );
-				for( int i213 = 0; i213 < repr.num; i213++ ) {
-					repr.greedings[i213] = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < repr.num; i++ ) {
+					repr.greedings[i] = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
 				}
 				repr.make_time_array( repr.num );
-				for( int i217 = 0; i217 < repr.num; i217++ ) {
-					sz107 = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < repr.num; i++ ) {
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz107 > 0 ) {
-						repr.time_array[i217] = GameConnectUtil.mekeString( pDat, off, sz107 );
-						off += sz107;
+					if( len > 0 ) {
+						repr.time_array[i] = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
 				}
 				mr = true;
@@ -341,19 +341,19 @@ namespace PrilaLio
 			// The count goes out before its list and the loop uses the same count, so
 			// material_user_ms_id must hold at least ms_num entries.
 			off += GameConnectUtil.e_byte2byte( pDat, off, size, c.ms_num );
-			for( int i222 = 0; i222 < c.ms_num; i222++ ) {
-				off += GameConnectUtil.e_string2byte( pDat, off, size, c.material_user_ms_id[i222] );
+			for( int i = 0; i < c.ms_num; i++ ) {
+				off += GameConnectUtil.e_string2byte( pDat, off, size, c.material_user_ms_id[i] );
 			}
 			// part_num governs two runs: all part ids as ints, then all volumes as shorts. Index i
 			// pairs an id with its volume, so both arrays need at least part_num entries.
 			off += GameConnectUtil.e_byte2byte( pDat, off, size, c.part_num );
-			for( int i224 = 0; i224 < c.part_num; i224++ ) {
-				off += GameConnectUtil.e_int2byte( pDat, off, size, c.material_part_mst_id[i224] );
+			for( int i = 0; i < c.part_num; i++ ) {
+				off += GameConnectUtil.e_int2byte( pDat, off, size, c.material_part_mst_id[i] );
 			}
 			// The volumes are not interleaved with the ids. Example: 3 parts write 12 bytes of
 			// ids, then 6 bytes of volumes, after the count.
-			for( int i227 = 0; i227 < c.part_num; i227++ ) {
-				off += GameConnectUtil.e_short2byte( pDat, off, size, c.material_part_volume[i227] );
+			for( int i = 0; i < c.part_num; i++ ) {
+				off += GameConnectUtil.e_short2byte( pDat, off, size, c.material_part_volume[i] );
 			}
 			off += GameConnectUtil.e_int2byte( pDat, off, size, c.exp );
 			off += GameConnectUtil.e_int2byte( pDat, off, size, c.gold );
@@ -368,7 +368,7 @@ namespace PrilaLio
 		/// </summary>
 		public static GameConnect.PelderixProtocolBase gameConnect_build_up_ms_Response( byte[] pDat, int off, int size ) {
 			bool mr = false;
-			int sz233;
+			int len;
 			build_up_ms_R repr = null;
 			try {
 				repr = new build_up_ms_R();
@@ -385,46 +385,46 @@ namespace PrilaLio
 				// The loop runs once, and ms_data is not created here. The reply object must
 				// already hold an element in ms_data, or the first index throws and the reply is
 				// dropped.
-				for( int i237 = 0; i237 < 1; i237++ ) {
-					sz233 = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < 1; i++ ) {
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz233 > 0 ) {
-						repr.ms_data[i237].user_ms_id = GameConnectUtil.mekeString( pDat, off, sz233 );
-						off += sz233;
+					if( len > 0 ) {
+						repr.ms_data[i].user_ms_id = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.ms_data[i237].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.ms_data[i].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.ms_data[i237].level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.ms_data[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.ms_data[i237].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.ms_data[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.ms_data[i237].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.ms_data[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.ms_data[i237].hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.ms_data[i].hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					sz233 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz233 > 0 ) {
-						repr.ms_data[i237].hp_update_time = GameConnectUtil.mekeString( pDat, off, sz233 );
-						off += sz233;
+					if( len > 0 ) {
+						repr.ms_data[i].hp_update_time = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.ms_data[i237].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.ms_data[i].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					sz233 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz233 > 0 ) {
-						repr.ms_data[i237].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, sz233 );
-						off += sz233;
+					if( len > 0 ) {
+						repr.ms_data[i].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.ms_data[i237].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.ms_data[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					sz233 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz233 > 0 ) {
-						repr.ms_data[i237].get_date = GameConnectUtil.mekeString( pDat, off, sz233 );
-						off += sz233;
+					if( len > 0 ) {
+						repr.ms_data[i].get_date = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.ms_data[i237].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.ms_data[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
 				}
 				// balance comes after the unit record, so it is read only once every string length
@@ -448,8 +448,8 @@ namespace PrilaLio
 			off += GameConnectUtil.e_string2byte( pDat, off, size, c.user_pilot_id );
 			// pilot_num is written before the ids, and the loop uses the same count.
 			off += GameConnectUtil.e_byte2byte( pDat, off, size, c.pilot_num );
-			for( int i242 = 0; i242 < c.pilot_num; i242++ ) {
-				off += GameConnectUtil.e_string2byte( pDat, off, size, c.material_user_pilot_id[i242] );
+			for( int i = 0; i < c.pilot_num; i++ ) {
+				off += GameConnectUtil.e_string2byte( pDat, off, size, c.material_user_pilot_id[i] );
 			}
 			off += GameConnectUtil.e_int2byte( pDat, off, size, c.exp );
 			off += GameConnectUtil.e_int2byte( pDat, off, size, c.gold );
@@ -460,7 +460,7 @@ namespace PrilaLio
 
 		public static GameConnect.PelderixProtocolBase gameConnect_build_up_pilot_Response( byte[] pDat, int off, int size ) {
 			bool mr = false;
-			int sz246;
+			int len;
 			build_up_pilot_R repr = null;
 			try {
 				repr = new build_up_pilot_R();
@@ -476,30 +476,30 @@ namespace PrilaLio
 				off += GameConnectUtil.Size_Of_Short;
 				// Runs once, like the unit upgrade reply. pilot_data must already hold an element
 				// when the object is built.
-				for( int i250 = 0; i250 < 1; i250++ ) {
-					sz246 = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < 1; i++ ) {
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz246 > 0 ) {
-						repr.pilot_data[i250].user_pilot_id = GameConnectUtil.mekeString( pDat, off, sz246 );
-						off += sz246;
+					if( len > 0 ) {
+						repr.pilot_data[i].user_pilot_id = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.pilot_data[i250].pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.pilot_data[i].pilot_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.pilot_data[i250].level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.pilot_data[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.pilot_data[i250].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.pilot_data[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.pilot_data[i250].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.pilot_data[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.pilot_data[i250].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.pilot_data[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					sz246 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz246 > 0 ) {
-						repr.pilot_data[i250].get_date = GameConnectUtil.mekeString( pDat, off, sz246 );
-						off += sz246;
+					if( len > 0 ) {
+						repr.pilot_data[i].get_date = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.pilot_data[i250].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.pilot_data[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
 				}
 				repr.balance = GameConnectUtil.d_byte2int( pDat, off, size );
@@ -520,15 +520,15 @@ namespace PrilaLio
 			off += GameConnectUtil.e_string2byte( pDat, off, size, c.ticket_id );
 			off += GameConnectUtil.e_int2byte( pDat, off, size, c.blueprint_mst_id );
 			off += GameConnectUtil.e_byte2byte( pDat, off, size, c.ms_num );
-			for( int i255 = 0; i255 < c.ms_num; i255++ ) {
-				off += GameConnectUtil.e_string2byte( pDat, off, size, c.material_user_ms_id[i255] );
+			for( int i = 0; i < c.ms_num; i++ ) {
+				off += GameConnectUtil.e_string2byte( pDat, off, size, c.material_user_ms_id[i] );
 			}
 			off += GameConnectUtil.e_byte2byte( pDat, off, size, c.part_num );
-			for( int i257 = 0; i257 < c.part_num; i257++ ) {
-				off += GameConnectUtil.e_int2byte( pDat, off, size, c.material_part_mst_id[i257] );
+			for( int i = 0; i < c.part_num; i++ ) {
+				off += GameConnectUtil.e_int2byte( pDat, off, size, c.material_part_mst_id[i] );
 			}
-			for( int i260 = 0; i260 < c.part_num; i260++ ) {
-				off += GameConnectUtil.e_short2byte( pDat, off, size, c.material_part_volume[i260] );
+			for( int i = 0; i < c.part_num; i++ ) {
+				off += GameConnectUtil.e_short2byte( pDat, off, size, c.material_part_volume[i] );
 			}
 			off += GameConnectUtil.e_int2byte( pDat, off, size, c.gold );
 			c = null;
@@ -542,7 +542,7 @@ namespace PrilaLio
 		/// </summary>
 		public static GameConnect.PelderixProtocolBase gameConnect_develop_ms_Response( byte[] pDat, int off, int size ) {
 			bool mr = false;
-			int sz266;
+			int len;
 			develop_ms_R repr = null;
 			try {
 				repr = new develop_ms_R();
@@ -553,46 +553,46 @@ namespace PrilaLio
 				// ms_data is sized from the count just read, so the loop's indexes stay within the
 				// array.
 				repr.make_ms_data( repr.ms_num );
-				for( int i270 = 0; i270 < repr.ms_num; i270++ ) {
-					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < repr.ms_num; i++ ) {
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz266 > 0 ) {
-						repr.ms_data[i270].user_ms_id = GameConnectUtil.mekeString( pDat, off, sz266 );
-						off += sz266;
+					if( len > 0 ) {
+						repr.ms_data[i].user_ms_id = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.ms_data[i270].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.ms_data[i].ms_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.ms_data[i270].level = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.ms_data[i].level = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.ms_data[i270].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
+					repr.ms_data[i].level_cap = GameConnectUtil.d_byte2short( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Short;
-					repr.ms_data[i270].exp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.ms_data[i].exp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.ms_data[i270].hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.ms_data[i].hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz266 > 0 ) {
-						repr.ms_data[i270].hp_update_time = GameConnectUtil.mekeString( pDat, off, sz266 );
-						off += sz266;
+					if( len > 0 ) {
+						repr.ms_data[i].hp_update_time = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.ms_data[i270].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.ms_data[i].max_hp = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz266 > 0 ) {
-						repr.ms_data[i270].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, sz266 );
-						off += sz266;
+					if( len > 0 ) {
+						repr.ms_data[i].max_hp_estimated_time = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.ms_data[i270].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.ms_data[i].lock_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz266 > 0 ) {
-						repr.ms_data[i270].get_date = GameConnectUtil.mekeString( pDat, off, sz266 );
-						off += sz266;
+					if( len > 0 ) {
+						repr.ms_data[i].get_date = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.ms_data[i270].status = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.ms_data[i].status = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
 				}
 				repr.present_num = GameConnectUtil.d_byte2byte( pDat, off, size );
@@ -600,42 +600,42 @@ namespace PrilaLio
 				// The present list starts only after every unit record, including its
 				// variable-length strings, has been consumed.
 				repr.make_present_data( repr.present_num );
-				for( int i285 = 0; i285 < repr.present_num; i285++ ) {
-					// sz266 is reused across both lists; each length is read into it just before
+				for( int i = 0; i < repr.present_num; i++ ) {
+					// len is reused across both lists; each length is read into it just before
 					// it is used.
-					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz266 > 0 ) {
-						repr.present_data[i285].present_box_id = GameConnectUtil.mekeString( pDat, off, sz266 );
-						off += sz266;
+					if( len > 0 ) {
+						repr.present_data[i].present_box_id = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.present_data[i285].common_type = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.present_data[i].common_type = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					repr.present_data[i285].common_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.present_data[i].common_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.present_data[i285].num = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.present_data[i].num = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.present_data[i285].receipt_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.present_data[i].receipt_flag = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz266 > 0 ) {
-						repr.present_data[i285].receipt_date = GameConnectUtil.mekeString( pDat, off, sz266 );
-						off += sz266;
+					if( len > 0 ) {
+						repr.present_data[i].receipt_date = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz266 > 0 ) {
-						repr.present_data[i285].limit_date = GameConnectUtil.mekeString( pDat, off, sz266 );
-						off += sz266;
+					if( len > 0 ) {
+						repr.present_data[i].limit_date = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.present_data[i285].type = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.present_data[i].type = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					sz266 = GameConnectUtil.d_byte2int( pDat, off, size );
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz266 > 0 ) {
-						repr.present_data[i285].text = GameConnectUtil.mekeString( pDat, off, sz266 );
-						off += sz266;
+					if( len > 0 ) {
+						repr.present_data[i].text = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
 				}
 				repr.balance = GameConnectUtil.d_byte2int( pDat, off, size );
@@ -718,7 +718,7 @@ namespace PrilaLio
 
 		public static GameConnect.PelderixProtocolBase gameConnect_update_mini_game_score_Response( byte[] pDat, int off, int size ) {
 			bool mr = false;
-			int sz293;
+			int len;
 			update_mini_game_score_R repr = null;
 			try {
 				repr = new update_mini_game_score_R();
@@ -730,18 +730,18 @@ namespace PrilaLio
 				repr.bonus_num = GameConnectUtil.d_byte2byte( pDat, off, size );
 				off += GameConnectUtil.Size_Of_Byte;
 				repr.make_bonus_item_data( repr.bonus_num );
-				for( int i297 = 0; i297 < repr.bonus_num; i297++ ) {
-					sz293 = GameConnectUtil.d_byte2int( pDat, off, size );
+				for( int i = 0; i < repr.bonus_num; i++ ) {
+					len = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					if( sz293 > 0 ) {
-						repr.bonus_item_data[i297].reward_id = GameConnectUtil.mekeString( pDat, off, sz293 );
-						off += sz293;
+					if( len > 0 ) {
+						repr.bonus_item_data[i].reward_id = GameConnectUtil.mekeString( pDat, off, len );
+						off += len;
 					}
-					repr.bonus_item_data[i297].common_type = GameConnectUtil.d_byte2byte( pDat, off, size );
+					repr.bonus_item_data[i].common_type = GameConnectUtil.d_byte2byte( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Byte;
-					repr.bonus_item_data[i297].common_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.bonus_item_data[i].common_mst_id = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
-					repr.bonus_item_data[i297].num = GameConnectUtil.d_byte2int( pDat, off, size );
+					repr.bonus_item_data[i].num = GameConnectUtil.d_byte2int( pDat, off, size );
 					off += GameConnectUtil.Size_Of_Int;
 				}
 				mr = true;
