@@ -16,7 +16,7 @@ namespace PrilaLio
 			bool _Comp = false;
 			// Holds the 4-byte length prefix of each string field in turn; it is reused for every
 			// string and never kept between fields.
-			int _work1;
+			int len;
 			load_save_data_R _Dat = null;
 			try{
 				_Dat = new load_save_data_R();
@@ -36,15 +36,15 @@ namespace PrilaLio
 						_Dat.save_data[_s0].player_data[_s1].user_id = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
 						// A zero or negative length consumes only the 4-byte prefix and leaves the
 						// field at whatever the constructor gave it, so an empty string on the
 						// wire is not turned into an empty string here.
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].player_data[_s1].nickname:17<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].player_data[_s1].nickname = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].player_data[_s1].nickname = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].player_data[_s1].user_level:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].user_level = GameConnectUtil.d_byte2short(pDat,off,size);
@@ -62,12 +62,12 @@ namespace PrilaLio
 						_Dat.save_data[_s0].player_data[_s1].quest_en = GameConnectUtil.d_byte2short(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Short;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].player_data[_s1].quest_en_update_time:45<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].player_data[_s1].quest_en_update_time = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].player_data[_s1].quest_en_update_time = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].player_data[_s1].quest_en_max:2<PxUint16> 
 						_Dat.save_data[_s0].player_data[_s1].quest_en_max = GameConnectUtil.d_byte2short(pDat,off,size);
@@ -115,12 +115,12 @@ namespace PrilaLio
 					for (int _s1 = 0 ; _s1 < _Dat.save_data[_s0].ms_num ; _s1 ++)
 					{
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].ms_save_array[_s1].user_ms_id:48<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].ms_save_array[_s1].user_ms_id = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].ms_save_array[_s1].user_ms_id = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].ms_save_array[_s1].ms_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].ms_save_array[_s1].ms_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
@@ -138,34 +138,34 @@ namespace PrilaLio
 						_Dat.save_data[_s0].ms_save_array[_s1].hp = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].ms_save_array[_s1].hp_update_time:45<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].ms_save_array[_s1].hp_update_time = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].ms_save_array[_s1].hp_update_time = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].ms_save_array[_s1].max_hp:1<PxUint32> 
 						_Dat.save_data[_s0].ms_save_array[_s1].max_hp = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].ms_save_array[_s1].max_hp_estimated_time:45<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].ms_save_array[_s1].max_hp_estimated_time = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].ms_save_array[_s1].max_hp_estimated_time = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].ms_save_array[_s1].lock_flag:1<PxUint8> 
 						_Dat.save_data[_s0].ms_save_array[_s1].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Byte;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].ms_save_array[_s1].get_date:45<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].ms_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].ms_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].ms_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].ms_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -178,12 +178,12 @@ namespace PrilaLio
 					for (int _s1 = 0 ; _s1 < _Dat.save_data[_s0].pilot_num ; _s1 ++)
 					{
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].pilot_save_array[_s1].user_pilot_id:48<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].pilot_save_array[_s1].user_pilot_id = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].pilot_save_array[_s1].user_pilot_id = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].pilot_save_array[_s1].pilot_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].pilot_save_array[_s1].pilot_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
@@ -201,12 +201,12 @@ namespace PrilaLio
 						_Dat.save_data[_s0].pilot_save_array[_s1].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Byte;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].pilot_save_array[_s1].get_date:45<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].pilot_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].pilot_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].pilot_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].pilot_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -219,12 +219,12 @@ namespace PrilaLio
 					for (int _s1 = 0 ; _s1 < _Dat.save_data[_s0].ship_num ; _s1 ++)
 					{
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].ship_save_array[_s1].user_ship_id:48<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].ship_save_array[_s1].user_ship_id = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].ship_save_array[_s1].user_ship_id = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].ship_save_array[_s1].ship_mst_id:1<PxUint32> 
 						_Dat.save_data[_s0].ship_save_array[_s1].ship_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
@@ -242,12 +242,12 @@ namespace PrilaLio
 						_Dat.save_data[_s0].ship_save_array[_s1].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Byte;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].ship_save_array[_s1].get_date:45<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].ship_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].ship_save_array[_s1].get_date = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].ship_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].ship_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -269,12 +269,12 @@ namespace PrilaLio
 						_Dat.save_data[_s0].part_save_array[_s1].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Byte;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].part_save_array[_s1].first_get_date:45<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].part_save_array[_s1].first_get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].part_save_array[_s1].first_get_date = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].part_save_array[_s1].status:1<PxUint8> 
 						_Dat.save_data[_s0].part_save_array[_s1].status = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -309,12 +309,12 @@ namespace PrilaLio
 						_Dat.save_data[_s0].blueprint_save_array[_s1].blueprint_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].blueprint_save_array[_s1].first_get_date:45<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].blueprint_save_array[_s1].first_get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].blueprint_save_array[_s1].first_get_date = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						//save_data[_s0].blueprint_save_array[_s1].develop_flag:1<PxInt8> 
 						_Dat.save_data[_s0].blueprint_save_array[_s1].develop_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -343,55 +343,55 @@ namespace PrilaLio
 						for (int _s2 = 0 ; _s2 < 3 ; _s2 ++)
 						{
 							//PStr Size
-							_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+							len = GameConnectUtil.d_byte2int(pDat,off,size);
 							off += GameConnectUtil.Size_Of_Int;
-							if( _work1 > 0 ) {
+							if( len > 0 ) {
 								//save_data[_s0].team_data[_s1].user_ms_ids[_s2]:48<PxPstr8>-Varbit  
-								_Dat.save_data[_s0].team_data[_s1].user_ms_ids[_s2] = GameConnectUtil.mekeString(pDat,off,_work1);
-								off += _work1;
+								_Dat.save_data[_s0].team_data[_s1].user_ms_ids[_s2] = GameConnectUtil.mekeString(pDat,off,len);
+								off += len;
 							}
 						}
 						for (int _s2 = 0 ; _s2 < 3 ; _s2 ++)
 						{
 							//PStr Size
-							_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+							len = GameConnectUtil.d_byte2int(pDat,off,size);
 							off += GameConnectUtil.Size_Of_Int;
-							if( _work1 > 0 ) {
+							if( len > 0 ) {
 								//save_data[_s0].team_data[_s1].user_pilot_ids[_s2]:48<PxPstr8>-Varbit  
-								_Dat.save_data[_s0].team_data[_s1].user_pilot_ids[_s2] = GameConnectUtil.mekeString(pDat,off,_work1);
-								off += _work1;
+								_Dat.save_data[_s0].team_data[_s1].user_pilot_ids[_s2] = GameConnectUtil.mekeString(pDat,off,len);
+								off += len;
 							}
 						}
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
 						// The ship slot is a single string, not an array, even though the field
 						// name is plural.
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//save_data[_s0].team_data[_s1].user_ship_ids:48<PxPstr8>-Varbit  
-							_Dat.save_data[_s0].team_data[_s1].user_ship_ids = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.save_data[_s0].team_data[_s1].user_ship_ids = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 						for (int _s2 = 0 ; _s2 < 12 ; _s2 ++)
 						{
 							//PStr Size
-							_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+							len = GameConnectUtil.d_byte2int(pDat,off,size);
 							off += GameConnectUtil.Size_Of_Int;
-							if( _work1 > 0 ) {
+							if( len > 0 ) {
 								//save_data[_s0].team_data[_s1].support_user_ms_ids[_s2]:48<PxPstr8>-Varbit  
-								_Dat.save_data[_s0].team_data[_s1].support_user_ms_ids[_s2] = GameConnectUtil.mekeString(pDat,off,_work1);
-								off += _work1;
+								_Dat.save_data[_s0].team_data[_s1].support_user_ms_ids[_s2] = GameConnectUtil.mekeString(pDat,off,len);
+								off += len;
 							}
 						}
 						for (int _s2 = 0 ; _s2 < 12 ; _s2 ++)
 						{
 							//PStr Size
-							_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+							len = GameConnectUtil.d_byte2int(pDat,off,size);
 							off += GameConnectUtil.Size_Of_Int;
-							if( _work1 > 0 ) {
+							if( len > 0 ) {
 								//save_data[_s0].team_data[_s1].support_user_pilot_ids[_s2]:48<PxPstr8>-Varbit  
-								_Dat.save_data[_s0].team_data[_s1].support_user_pilot_ids[_s2] = GameConnectUtil.mekeString(pDat,off,_work1);
-								off += _work1;
+								_Dat.save_data[_s0].team_data[_s1].support_user_pilot_ids[_s2] = GameConnectUtil.mekeString(pDat,off,len);
+								off += len;
 							}
 						}
 					}
@@ -435,7 +435,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_load_user_info_Response(byte[] pDat,int off,int size)
 		{
 			bool _Comp = false;
-			int _work1;
+			int len;
 			load_user_info_R _Dat = null;
 			try{
 				_Dat = new load_user_info_R();
@@ -450,12 +450,12 @@ namespace PrilaLio
 					_Dat.info_data[_s0].user_id = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//info_data[_s0].nickname:17<PxPstr8>-Varbit  
-						_Dat.info_data[_s0].nickname = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.info_data[_s0].nickname = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//info_data[_s0].user_level:2<PxUint16> 
 					_Dat.info_data[_s0].user_level = GameConnectUtil.d_byte2short(pDat,off,size);
@@ -473,12 +473,12 @@ namespace PrilaLio
 					_Dat.info_data[_s0].quest_en = GameConnectUtil.d_byte2short(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Short;
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//info_data[_s0].quest_en_update_time:45<PxPstr8>-Varbit  
-						_Dat.info_data[_s0].quest_en_update_time = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.info_data[_s0].quest_en_update_time = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//info_data[_s0].quest_en_max:2<PxUint16> 
 					_Dat.info_data[_s0].quest_en_max = GameConnectUtil.d_byte2short(pDat,off,size);
@@ -549,7 +549,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_load_all_ms_list_Response(byte[] pDat,int off,int size)
 		{
 			bool _Comp = false;
-			int _work1;
+			int len;
 			load_all_ms_list_R _Dat = null;
 			try{
 				_Dat = new load_all_ms_list_R();
@@ -565,12 +565,12 @@ namespace PrilaLio
 				for (int _s0 = 0 ; _s0 < _Dat.num ; _s0 ++)
 				{
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//ms_array[_s0].user_ms_id:48<PxPstr8>-Varbit  
-						_Dat.ms_array[_s0].user_ms_id = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.ms_array[_s0].user_ms_id = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//ms_array[_s0].ms_mst_id:1<PxUint32> 
 					_Dat.ms_array[_s0].ms_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
@@ -588,34 +588,34 @@ namespace PrilaLio
 					_Dat.ms_array[_s0].hp = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//ms_array[_s0].hp_update_time:45<PxPstr8>-Varbit  
-						_Dat.ms_array[_s0].hp_update_time = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.ms_array[_s0].hp_update_time = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//ms_array[_s0].max_hp:1<PxUint32> 
 					_Dat.ms_array[_s0].max_hp = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//ms_array[_s0].max_hp_estimated_time:45<PxPstr8>-Varbit  
-						_Dat.ms_array[_s0].max_hp_estimated_time = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.ms_array[_s0].max_hp_estimated_time = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//ms_array[_s0].lock_flag:1<PxUint8> 
 					_Dat.ms_array[_s0].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Byte;
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//ms_array[_s0].get_date:45<PxPstr8>-Varbit  
-						_Dat.ms_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.ms_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//ms_array[_s0].status:1<PxUint8> 
 					_Dat.ms_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -648,7 +648,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_load_all_pilot_list_Response(byte[] pDat,int off,int size)
 		{
 			bool _Comp = false;
-			int _work1;
+			int len;
 			load_all_pilot_list_R _Dat = null;
 			try{
 				_Dat = new load_all_pilot_list_R();
@@ -662,12 +662,12 @@ namespace PrilaLio
 				for (int _s0 = 0 ; _s0 < _Dat.num ; _s0 ++)
 				{
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//pilot_array[_s0].user_pilot_id:48<PxPstr8>-Varbit  
-						_Dat.pilot_array[_s0].user_pilot_id = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.pilot_array[_s0].user_pilot_id = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//pilot_array[_s0].pilot_mst_id:1<PxUint32> 
 					_Dat.pilot_array[_s0].pilot_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
@@ -685,12 +685,12 @@ namespace PrilaLio
 					_Dat.pilot_array[_s0].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Byte;
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//pilot_array[_s0].get_date:45<PxPstr8>-Varbit  
-						_Dat.pilot_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.pilot_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//pilot_array[_s0].status:1<PxUint8> 
 					_Dat.pilot_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -724,7 +724,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_load_all_ship_list_Response(byte[] pDat,int off,int size)
 		{
 			bool _Comp = false;
-			int _work1;
+			int len;
 			load_all_ship_list_R _Dat = null;
 			try{
 				_Dat = new load_all_ship_list_R();
@@ -738,12 +738,12 @@ namespace PrilaLio
 				for (int _s0 = 0 ; _s0 < _Dat.num ; _s0 ++)
 				{
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//ship_array[_s0].user_ship_id:48<PxPstr8>-Varbit  
-						_Dat.ship_array[_s0].user_ship_id = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.ship_array[_s0].user_ship_id = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//ship_array[_s0].ship_mst_id:1<PxUint32> 
 					_Dat.ship_array[_s0].ship_mst_id = GameConnectUtil.d_byte2int(pDat,off,size);
@@ -761,12 +761,12 @@ namespace PrilaLio
 					_Dat.ship_array[_s0].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Byte;
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//ship_array[_s0].get_date:45<PxPstr8>-Varbit  
-						_Dat.ship_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.ship_array[_s0].get_date = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//ship_array[_s0].status:1<PxUint8> 
 					_Dat.ship_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -799,7 +799,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_load_all_part_list_Response(byte[] pDat,int off,int size)
 		{
 			bool _Comp = false;
-			int _work1;
+			int len;
 			load_all_part_list_R _Dat = null;
 			try{
 				_Dat = new load_all_part_list_R();
@@ -822,12 +822,12 @@ namespace PrilaLio
 					_Dat.part_array[_s0].lock_flag = GameConnectUtil.d_byte2byte(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Byte;
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//part_array[_s0].first_get_date:45<PxPstr8>-Varbit  
-						_Dat.part_array[_s0].first_get_date = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.part_array[_s0].first_get_date = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					//part_array[_s0].status:1<PxUint8> 
 					_Dat.part_array[_s0].status = GameConnectUtil.d_byte2byte(pDat,off,size);
@@ -855,7 +855,7 @@ namespace PrilaLio
 			return off;
 		}
 		/// <summary>
-		/// No _work1 is declared here because item entries contain no strings.
+		/// No len is declared here because item entries contain no strings.
 		/// </summary>
 		public static GameConnect.PelderixProtocolBase gameConnect_load_all_item_list_Response(byte[] pDat,int off,int size)
 		{
@@ -915,7 +915,7 @@ namespace PrilaLio
 		public static GameConnect.PelderixProtocolBase gameConnect_load_team_Response(byte[] pDat,int off,int size)
 		{
 			bool _Comp = false;
-			int _work1;
+			int len;
 			load_team_R _Dat = null;
 			try{
 				_Dat = new load_team_R();
@@ -936,53 +936,53 @@ namespace PrilaLio
 					for (int _s1 = 0 ; _s1 < 3 ; _s1 ++)
 					{
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//team_array[_s0].user_ms_ids[_s1]:48<PxPstr8>-Varbit  
-							_Dat.team_array[_s0].user_ms_ids[_s1] = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.team_array[_s0].user_ms_ids[_s1] = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 					}
 					for (int _s1 = 0 ; _s1 < 3 ; _s1 ++)
 					{
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//team_array[_s0].user_pilot_ids[_s1]:48<PxPstr8>-Varbit  
-							_Dat.team_array[_s0].user_pilot_ids[_s1] = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.team_array[_s0].user_pilot_ids[_s1] = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 					}
 					//PStr Size
-					_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+					len = GameConnectUtil.d_byte2int(pDat,off,size);
 					off += GameConnectUtil.Size_Of_Int;
-					if( _work1 > 0 ) {
+					if( len > 0 ) {
 						//team_array[_s0].user_ship_ids:48<PxPstr8>-Varbit  
-						_Dat.team_array[_s0].user_ship_ids = GameConnectUtil.mekeString(pDat,off,_work1);
-						off += _work1;
+						_Dat.team_array[_s0].user_ship_ids = GameConnectUtil.mekeString(pDat,off,len);
+						off += len;
 					}
 					for (int _s1 = 0 ; _s1 < 12 ; _s1 ++)
 					{
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//team_array[_s0].support_user_ms_ids[_s1]:48<PxPstr8>-Varbit  
-							_Dat.team_array[_s0].support_user_ms_ids[_s1] = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.team_array[_s0].support_user_ms_ids[_s1] = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 					}
 					for (int _s1 = 0 ; _s1 < 12 ; _s1 ++)
 					{
 						//PStr Size
-						_work1 = GameConnectUtil.d_byte2int(pDat,off,size);
+						len = GameConnectUtil.d_byte2int(pDat,off,size);
 						off += GameConnectUtil.Size_Of_Int;
-						if( _work1 > 0 ) {
+						if( len > 0 ) {
 							//team_array[_s0].support_user_pilot_ids[_s1]:48<PxPstr8>-Varbit  
-							_Dat.team_array[_s0].support_user_pilot_ids[_s1] = GameConnectUtil.mekeString(pDat,off,_work1);
-							off += _work1;
+							_Dat.team_array[_s0].support_user_pilot_ids[_s1] = GameConnectUtil.mekeString(pDat,off,len);
+							off += len;
 						}
 					}
 				}
