@@ -14,8 +14,8 @@ public class CriAtomAcfInfo
 	/// </summary>
 	public static bool GetCueInfo(bool forceReload)
 	{
-		var hasiInfo = (acfInfo != null);
-		if ((!hasiInfo) || forceReload) {
+		var hasInfo = (acfInfo != null);
+		if ((!hasInfo) || forceReload) {
 			GetCueInfoInternal();
 		}
 		// This folder scan runs only while acfInfo is still null after the built-in catalogue
